@@ -1,0 +1,69 @@
+using System;
+using System.Windows.Forms;
+
+namespace VEMIS_Launcher
+{
+    public partial class Form_ConnectDatabase : Form
+    {
+        private MessageBoxStyle.MessageBoxStyle_Ok _Msb_OK;
+        private String _title = "Launcher";
+        private String _abstract;
+        private String _detail;
+        private ConnectServerVEMIS.ConnectServerVEMIS _Form_Connect;
+        public Form_ConnectDatabase()
+        {
+            InitializeComponent();
+
+            _Form_Connect = new ConnectServerVEMIS.ConnectServerVEMIS(true, "013");
+            // Mặc định là k có dữ liệu
+            _Form_Connect.DefaultDatabase = 0;
+            panel_FormConnect.Controls.Add(_Form_Connect);
+            _Form_Connect.Dock = DockStyle.Fill;
+        }
+        private void button_Cancel_Click(object sender, EventArgs e)
+        {
+            this.Visible = false;
+        }
+
+
+
+
+
+        private void button_Connect_Click(object sender, EventArgs e)
+        {
+
+            try
+            {
+                _Form_Connect.Connect();
+
+                _detail = "Kết nối thành công";
+                _abstract = "Kết nối thành công";
+                _Msb_OK = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", _abstract, _detail, _title);
+                _Msb_OK.ShowDialog();
+                this.Dispose();
+            }
+            catch (Exception tmpE)
+            {
+                _detail = tmpE.ToString();
+                _abstract = "Kết nối thất bại";
+                _Msb_OK = new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", _abstract, _detail);
+                _Msb_OK.ShowDialog();
+                this.Dispose();
+            }
+
+        }
+
+
+
+
+
+
+
+
+
+    }
+
+
+
+
+}
