@@ -104,7 +104,7 @@ namespace VEMIS_Launcher
                         {
                             if (database.ChangePassword(accSelected.GetUsername(), pass_second))
                             {
-                                accSelected.SetPassword(pass_second);
+                                accSelected.SetPassword(function.MD5(pass_second));
                                 MessageBox.Show("Thay đổi thành công", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 panel_ChangePassword.Hide();
                                 panel_Admin_ChangeAccount.Show();

@@ -7,6 +7,7 @@ namespace VEMIS_Launcher
         private void Init()
         {
             this.toolStripButtonLogout.Text = "Đăng nhập";
+            this.KeyPreview = true;
             this.panel_Login.Visible = false;
             this.panel_ChangePassword.Visible = false;
             

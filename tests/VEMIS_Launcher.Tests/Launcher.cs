@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace VEMIS_Launcher.Tests
@@ -29,6 +30,30 @@ namespace VEMIS_Launcher.Tests
             Get<TextBox>("panel_Login_textBoxUsername").Text = username;
             Get<TextBox>("panel_Login_textBoxPassword").Text = password;
             Ui.Enter(Form, "panel_Login_textBoxPassword_KeyDown");
+        }
+
+        /// <summary>Clicks (or double-clicks) the list item whose name starts with the given key.</summary>
+        public void ClickItem(string list, string handler, string key, int clicks = 1)
+        {
+            ListViewItem item = Get<ListView>(list).Items.Cast<ListViewItem>().Single(i => i.Name.StartsWith(key + "\n"));
+            item.Selected = true;
+            var center = new System.Drawing.Point(item.Bounds.X + item.Bounds.Width / 2, item.Bounds.Y + item.Bounds.Height / 2);
+            Ui.Call(Form, handler, null, new MouseEventArgs(MouseButtons.Left, clicks, center.X, center.Y, 0));
+        }
+
+        /// <summary>From the administrator frame, double-clicks its first or second item.</summary>
+        public void Open(int mainFrameItem)
+        {
+            ListView list = Get<ListView>("panel_Admin_MainFrame_listview");
+            list.Items[mainFrameItem].Selected = true;
+            Ui.Click(Form, "panel_Admin_MainFrame_listview_MouseDoubleClick");
+            list.Items[mainFrameItem].Selected = false;
+        }
+
+        public void SelectAccount(string username)
+        {
+            Open(0);
+            ClickItem("panel_Admin_UserAccounts_listView", "panel_Admin_UserAccounts_listView_MouseDoubleClick", username, 2);
         }
 
         public void Dispose()
