@@ -651,6 +651,7 @@ namespace VEMIS_Launcher
 
         private void toolStripButton_PhanCongChamDiem_Click(object sender, EventArgs e)
         {
+            _Form_PhanCongChamDiem = new Form_PhanCongChamDiem();
             _Form_PhanCongChamDiem.ShowDialog();
         }
 

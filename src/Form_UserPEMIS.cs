@@ -386,9 +386,9 @@ namespace VEMIS_Launcher
                     break;
 
                 case 1:
-                    // Day, month and year are joined with no separator and no padding added here;
-                    // e.g. 5, 3, 1990 gives "531990".
-                    _Password = employee.NgaySinh.ToString() + employee.ThangSinh.ToString() + employee.NamSinh.ToString();
+                    // Day and month padded to two digits, then the year (ddmmyyyy); e.g. 5, 3, 1990
+                    // gives "05031990".
+                    _Password = employee.NgaySinh.ToString("00") + employee.ThangSinh.ToString("00") + employee.NamSinh.ToString();
                     break;
 
                 case 2:

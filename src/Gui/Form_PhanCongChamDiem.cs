@@ -35,7 +35,7 @@
                 ClassLopHoc LopHocTempt = new ClassLopHoc();
                 ClassMonHoc MonHocTempt = new ClassMonHoc();
 
-                for (int i = 0; i < Data.DanhSachPhanCongChamDiem.Count; i++)
+                for (int i = Data.DanhSachPhanCongChamDiem.Count - 1; i >= 0; i--)
                 {
                     LopHocTempt = this.Data_PhanCongChamDiem.FindLopHoc(Data.DanhSachPhanCongChamDiem[i].MaLopHoc);
                     MonHocTempt = this.Data_PhanCongChamDiem.FindMonHoc(Data.DanhSachPhanCongChamDiem[i].MaMonHoc);
@@ -52,8 +52,8 @@
                         // The removed class and subject codes are recorded first, because the
                         // deleted row's fields can no longer be read once Delete has run.
                         Data.DanhSachPhanCongChamDiemDelete.AddDanhSachPhanCongChamDiemDeleteRow(Data.DanhSachPhanCongChamDiem[i].MaLopHoc, Data.DanhSachPhanCongChamDiem[i].MaMonHoc);
-                        // Delete only marks the row, so the index stays valid and the loop does
-                        // not skip the next row.
+                        // Delete removes an added row at once; the loop runs from the last row, so
+                        // no row still to be checked moves under the index.
                         Data.DanhSachPhanCongChamDiem[i].Delete();
                     }
                 }
@@ -86,9 +86,8 @@
             {
                 for (int i = 0; i < Data.DanhSachPhanCongChamDiem.Count; i++)
                 {
-                    // Rows deleted by CleanData stay in the table with RowState Deleted until
-                    // changes are accepted, and reading their fields would throw, so they are
-                    // skipped here.
+                    // Rows deleted by CleanData were added rows, so Delete removed them; a row
+                    // only marked Deleted would throw on reading its fields, so it is skipped.
                     if (Data.DanhSachPhanCongChamDiem[i].RowState == DataRowState.Deleted)
                         continue;
                     if (Data.DanhSachPhanCongChamDiem[i].MaLopHoc.Equals(MaLopHoc) && Data.DanhSachPhanCongChamDiem[i].MaMonHoc.Equals(MaMonHoc))
