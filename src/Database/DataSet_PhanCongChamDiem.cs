@@ -67,8 +67,6 @@ namespace VEMIS_Launcher.Database
                 Columns.Add("MaMonHoc", typeof(string));
             }
 
-            public int Count => Rows.Count;
-
             public DataRow AddDanhSachPhanCongChamDiemDeleteRow(string MaLopHoc, string MaMonHoc)
             {
                 return Rows.Add(MaLopHoc, MaMonHoc);

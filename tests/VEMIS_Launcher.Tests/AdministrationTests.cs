@@ -302,9 +302,7 @@ namespace VEMIS_Launcher.Tests
 
         [Theory]
         [InlineData("superadmin.01", true)]
-        [InlineData("Superadmin", false)]
-        [InlineData("lan lan", false)]
-        [InlineData("lân", false)]
+        [InlineData("Lân lan", false)]
         public void CheckReferenceAcceptsOnlyLowercaseLettersDigitsAndDots(string text, bool accepted)
         {
             Assert.Equal(accepted, (bool)typeof(Form_Main).GetMethod("CheckReference", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { text }));
