@@ -12,8 +12,6 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView
     {
-        private BaseView _mainView;
-
         public GridControl()
         {
             AutoGenerateColumns = false;
@@ -23,17 +21,7 @@ namespace DevExpress.XtraGrid
 
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
 
-        public BaseView MainView
-        {
-            get { return _mainView; }
-            set { _mainView = value; BuildColumns(); }
-        }
-
-        public new object DataSource
-        {
-            get { return base.DataSource; }
-            set { base.DataSource = value; BuildColumns(); }
-        }
+        public BaseView MainView { get; set; }
 
         /// <summary>
         /// One DataGridView column for each visible column of the main view, in VisibleIndex order.
@@ -41,7 +29,7 @@ namespace DevExpress.XtraGrid
         public void BuildColumns()
         {
             Columns.Clear();
-            var view = _mainView as GridView;
+            var view = MainView as GridView;
             if (view == null)
                 return;
             RowHeadersVisible = view.OptionsView.ShowIndicator;

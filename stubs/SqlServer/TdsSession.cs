@@ -40,7 +40,7 @@ public sealed class TdsSession
                 {
                     case PreLogin: Send(PreLoginResponse()); break;
                     case Login7: if (!Login(payload)) return; break;
-                    case SqlBatch: Execute(Encoding.Unicode.GetString(payload, SkipHeaders(payload), payload.Length - SkipHeaders(payload)), new List<(string, object)>(), false); break;
+                    case SqlBatch: ExecuteBatch(payload); break;
                     case Rpc: ExecuteRpc(payload); break;
                     case Attention: Send(new TokenWriter().Done(DoneAttention, 0)); break;
                     default: Send(new TokenWriter().Error(50000, $"Message type {type} is not supported.").Done(DoneError, 0)); break;
@@ -191,6 +191,12 @@ public sealed class TdsSession
     // ---- SQL ----
 
     private static int SkipHeaders(byte[] payload) => (int)BitConverter.ToUInt32(payload, 0);
+
+    private void ExecuteBatch(byte[] payload)
+    {
+        int start = SkipHeaders(payload);
+        Execute(Encoding.Unicode.GetString(payload, start, payload.Length - start), new List<(string, object)>(), false);
+    }
 
     private void ExecuteRpc(byte[] payload)
     {

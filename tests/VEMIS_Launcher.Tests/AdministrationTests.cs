@@ -60,9 +60,7 @@ namespace VEMIS_Launcher.Tests
                     void Create(string n, string p, string f, string expected)
                     {
                         name.Text = n; password.Text = p; fullName.Text = f;
-                        launcher.Dialogs.Seen.Clear();
-                        Ui.Click(launcher.Form, "panel_Admin_CreateNewAccount_buttonThietLap_MouseClick");
-                        Assert.Contains(expected, launcher.Dialogs.All);
+                        launcher.Expect(expected, () => Ui.Click(launcher.Form, "panel_Admin_CreateNewAccount_buttonThietLap_MouseClick"));
                     }
 
                     Create("", "abc", "Lan", "Tên đăng nhập không được để trống");
@@ -103,9 +101,7 @@ namespace VEMIS_Launcher.Tests
                         Ui.Click(launcher.Form, "panel_Admin_ChangeAccount_buttonDoiMatKhau_MouseClick");
                         launcher.Get<TextBox>("panel_ChangePassword_textBoxMatKhauMoi").Text = first;
                         launcher.Get<TextBox>("panel_ChangePassword_textBox_GoLaiMatKhauMoi").Text = second;
-                        launcher.Dialogs.Seen.Clear();
-                        Ui.Call(launcher.Form, "panel_ChangePassword_button_ThayDoi_Click", null, EventArgs.Empty);
-                        Assert.Contains(expected, launcher.Dialogs.All);
+                        launcher.Expect(expected, () => Ui.Call(launcher.Form, "panel_ChangePassword_button_ThayDoi_Click", null, EventArgs.Empty));
                     }
 
                     launcher.LogIn("superadmin", "admin123");
@@ -225,13 +221,12 @@ namespace VEMIS_Launcher.Tests
                     if (form.Text != "Open")
                         return DialogResult.Yes;
                     // The file dialog: type the new link and press Open.
-                    form.BeginInvoke((Action)(() =>
+                    return Dialogs.Later(form, () =>
                     {
                         Control[] all = Descendants(form).ToArray();
                         all.OfType<ComboBox>().Last(box => box.GetType() == typeof(ComboBox)).Text = "/bin/sh";
                         all.OfType<Button>().Single(button => button.Text == "Open").PerformClick();
-                    }));
-                    return null;
+                    });
                 }))
                 {
                     launcher.LogIn("superadmin", "admin123");
@@ -244,9 +239,7 @@ namespace VEMIS_Launcher.Tests
                         launcher.Get<TextBox>("panel_Admin_CreateNewSystem_textBoxMaPhanHe").Text = id;
                         launcher.Get<TextBox>("panel_Admin_CreateNewSystem_textBoxTenPhanHe").Text = name;
                         launcher.Get<TextBox>("panel_Admin_CreateNewSystem_textBoxLinkFile").Text = link;
-                        launcher.Dialogs.Seen.Clear();
-                        Ui.Click(launcher.Form, "panel_Admin_CreateNewSystem_buttonThietLap_MouseClick");
-                        Assert.Contains(expected, launcher.Dialogs.All);
+                        launcher.Expect(expected, () => Ui.Click(launcher.Form, "panel_Admin_CreateNewSystem_buttonThietLap_MouseClick"));
                     }
 
                     Create("02", "VEMIS_Marks", "", "Điền chưa đủ thông tin");
@@ -259,8 +252,7 @@ namespace VEMIS_Launcher.Tests
 
                     launcher.ClickItem("panel_Admin_ManageSystems_listViewListSystems", "panel_Admin_ManageSystems_listViewListSystems_MouseDoubleClick", "02", 2);
                     Assert.True(launcher.Shows("panel_Admin_ChangeSystem"));
-                    Ui.Click(launcher.Form, "panel_Admin_ChangeSystem_buttonDoiDuongDan_MouseClick");
-                    Assert.Contains("Đường dẫn đã được thay đổi", launcher.Dialogs.All);
+                    launcher.Expect("Đường dẫn đã được thay đổi", () => Ui.Click(launcher.Form, "panel_Admin_ChangeSystem_buttonDoiDuongDan_MouseClick"));
                     Assert.Equal("/bin/sh", Db.Scalar("VEMIS_Launcher", "SELECT SystemLink FROM System WHERE SystemID = @p0", "02"));
 
                     launcher.ClickItem("panel_Admin_ManageSystems_listViewListSystems", "panel_Admin_ManageSystems_listViewListSystems_MouseDoubleClick", "02", 2);

@@ -12,14 +12,13 @@ namespace VEMIS_Launcher.Tests
         {
             if (!(form is Form_ConnectDatabase))
                 return DialogResult.Yes;
-            form.BeginInvoke((Action)(() =>
+            return Dialogs.Later(form, () =>
             {
                 form.Controls.Find("textBox_Server", true).Single().Text = Db.Server;
                 form.Controls.Find("textBox_Login", true).Single().Text = Db.Login;
                 form.Controls.Find("textBox_Password", true).Single().Text = password;
                 ((Button)form.Controls.Find("button_Connect", true).Single()).PerformClick();
-            }));
-            return null;
+            });
         }
 
         [Fact]
@@ -40,9 +39,7 @@ namespace VEMIS_Launcher.Tests
                     File.Delete(file);
                 using (var launcher = new Launcher(form => Connect(form, "wrong")))
                 {
-                    launcher.Dialogs.Seen.Clear();
-                    launcher.Toolbar("toolStripButton_KetNoi_Click");
-                    Assert.Contains("Login failed for user", launcher.Dialogs.All);
+                    launcher.Expect("Login failed for user", () => launcher.Toolbar("toolStripButton_KetNoi_Click"));
                     Assert.Contains("| Kết nối thất bại |", launcher.Dialogs.All);
                 }
                 Assert.Empty(Directory.GetFiles(".", "*.obj"));

@@ -32,6 +32,14 @@ namespace VEMIS_Launcher.Tests
             Ui.Enter(Form, "panel_Login_textBoxPassword_KeyDown");
         }
 
+        /// <summary>Runs an action and checks that a modal window it opened said the expected text.</summary>
+        public void Expect(string expected, Action action)
+        {
+            Dialogs.Seen.Clear();
+            action();
+            Xunit.Assert.Contains(expected, Dialogs.All);
+        }
+
         /// <summary>Clicks (or double-clicks) the list item whose name starts with the given key.</summary>
         public void ClickItem(string list, string handler, string key, int clicks = 1)
         {

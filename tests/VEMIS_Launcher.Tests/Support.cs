@@ -85,6 +85,13 @@ namespace VEMIS_Launcher.Tests
 
         public string All => string.Join("\n", Seen);
 
+        /// <summary>Acts on a modal window once its loop runs, leaving it open (an answer of null).</summary>
+        public static DialogResult? Later(Form form, Action action)
+        {
+            form.BeginInvoke(action);
+            return null;
+        }
+
         public static string Describe(Form form)
         {
             var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form) as string;
