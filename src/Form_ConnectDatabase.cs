@@ -22,7 +22,7 @@ namespace VEMIS_Launcher
         }
         private void button_Cancel_Click(object sender, EventArgs e)
         {
-            this.Visible = false;
+            this.Close();
         }
 
 
@@ -40,7 +40,7 @@ namespace VEMIS_Launcher
                 _abstract = "Kết nối thành công";
                 _Msb_OK = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", _abstract, _detail, _title);
                 _Msb_OK.ShowDialog();
-                this.Dispose();
+                this.Close();
             }
             catch (Exception tmpE)
             {
@@ -48,7 +48,7 @@ namespace VEMIS_Launcher
                 _abstract = "Kết nối thất bại";
                 _Msb_OK = new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", _abstract, _detail);
                 _Msb_OK.ShowDialog();
-                this.Dispose();
+                this.Close();
             }
 
         }

@@ -591,7 +591,7 @@ namespace VEMIS_Launcher
             string groupID = group.GetGroupID();
             if (groupID != null && groupID.Equals("SA"))
             {
-                if (_Form_UserPEMIS == null)
+                if (_Form_UserPEMIS == null || _Form_UserPEMIS.IsDisposed)
                 {
                     _Form_UserPEMIS = new Form_UserPEMIS();
                     _Form_UserPEMIS.Show();

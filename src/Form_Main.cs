@@ -368,6 +368,7 @@ namespace VEMIS_Launcher
 
                     acc = new ClassAccount();
                     accSelected = new ClassAccount();
+                    group = new ClassAccountGroup();
 
                     panel_Login_textBoxPassword.Text = "";
                     panel_Login_textBoxUsername.Text = "";
@@ -387,6 +388,7 @@ namespace VEMIS_Launcher
 
         private void toolStripButtonExit_Click(object sender, EventArgs e)
         {
+            notifyIconRunInBackgroud.Dispose();
             Application.Exit();
         }
 

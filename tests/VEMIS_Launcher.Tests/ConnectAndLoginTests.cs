@@ -8,6 +8,7 @@ namespace VEMIS_Launcher.Tests
 {
     public class ConnectAndLoginTests
     {
+        /// <summary>Fills in the connect dialog and presses its "Kết nối", or with no password its "Hủy bỏ".</summary>
         private static DialogResult? Connect(Form form, string password)
         {
             if (!(form is Form_ConnectDatabase))
@@ -16,8 +17,8 @@ namespace VEMIS_Launcher.Tests
             {
                 form.Controls.Find("textBox_Server", true).Single().Text = Db.Server;
                 form.Controls.Find("textBox_Login", true).Single().Text = Db.Login;
-                form.Controls.Find("textBox_Password", true).Single().Text = password;
-                ((Button)form.Controls.Find("button_Connect", true).Single()).PerformClick();
+                form.Controls.Find("textBox_Password", true).Single().Text = password ?? "";
+                ((Button)form.Controls.Find(password == null ? "button_Cancel" : "button_Connect", true).Single()).PerformClick();
             });
         }
 
@@ -28,7 +29,10 @@ namespace VEMIS_Launcher.Tests
             Ui.Run(() =>
             {
                 using (var launcher = new Launcher(form => Connect(form, Db.Password)))
+                {
                     Assert.Contains("Thông báo: Kết nối thành công", launcher.Dialogs.All);
+                    Assert.True(launcher.Form.Enabled);
+                }
                 foreach (string database in Db.Databases)
                     Assert.Contains("Initial Catalog=" + database, File.ReadAllText("Con_" + database + ".obj"));
 
@@ -37,10 +41,14 @@ namespace VEMIS_Launcher.Tests
 
                 foreach (string file in Directory.GetFiles(".", "*.obj"))
                     File.Delete(file);
+                using (var launcher = new Launcher(form => Connect(form, null)))
+                    Assert.True(launcher.Form.Enabled);
                 using (var launcher = new Launcher(form => Connect(form, "wrong")))
                 {
+                    Assert.True(launcher.Form.Enabled);
                     launcher.Expect("Login failed for user", () => launcher.Toolbar("toolStripButton_KetNoi_Click"));
                     Assert.Contains("| Kết nối thất bại |", launcher.Dialogs.All);
+                    Assert.True(launcher.Form.Enabled);
                 }
                 Assert.Empty(Directory.GetFiles(".", "*.obj"));
             });
@@ -62,6 +70,8 @@ namespace VEMIS_Launcher.Tests
                     launcher.Toolbar("toolStripButtonLogout_Click");
                     Assert.True(launcher.Shows("panel_Login"));
                     Assert.False(launcher.Shows("panel_Admin_MainFrame"));
+                    launcher.Get<ToolStripMenuItem>("ToolStripMenuItem_TuyChon").PerformClick();
+                    Assert.Empty(Application.OpenForms.OfType<Form_UserPEMIS>());
                 }
             });
         }

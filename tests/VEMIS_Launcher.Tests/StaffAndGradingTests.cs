@@ -43,6 +43,9 @@ namespace VEMIS_Launcher.Tests
                     Assert.Equal("Minh", Db.Scalar("VEMIS_Launcher", "SELECT Fullname FROM Account WHERE Username = @p0", "NV_02"));
                     Assert.Equal("NU", Db.Scalar("VEMIS_Launcher", "SELECT GroupID FROM Account WHERE MaNhanVien = @p0", "NV.01"));
                     staff.Close();
+                    launcher.Get<ToolStripMenuItem>("ToolStripMenuItem_TuyChon").PerformClick();
+                    Assert.True(launcher.Get<Form_UserPEMIS>("_Form_UserPEMIS").Visible);
+                    launcher.Get<Form_UserPEMIS>("_Form_UserPEMIS").Close();
 
                     launcher.Toolbar("toolStripButtonLogout_Click");
                     launcher.LogIn("NV_01", "05031990");
