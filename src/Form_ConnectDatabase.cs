@@ -40,6 +40,7 @@ namespace VEMIS_Launcher
                 _abstract = "Kết nối thành công";
                 _Msb_OK = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", _abstract, _detail, _title);
                 _Msb_OK.ShowDialog();
+                _Msb_OK.Dispose();
                 this.Close();
             }
             catch (Exception tmpE)
@@ -48,6 +49,7 @@ namespace VEMIS_Launcher
                 _abstract = "Kết nối thất bại";
                 _Msb_OK = new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", _abstract, _detail);
                 _Msb_OK.ShowDialog();
+                _Msb_OK.Dispose();
                 this.Close();
             }
 

@@ -344,11 +344,11 @@ namespace VEMIS_Launcher
             //Tên đăng nhập và mật khẩu không được chứa ký tự cách trắng
             if (tenDangNhap.IndexOf(" ") >= 0)
             {
-                tenDangNhap = tenDangNhap.Substring(1, tenDangNhap.Length - 1);
+                tenDangNhap = tenDangNhap.Trim();
             }
             if (matKhau.IndexOf(" ") >= 0)
             {
-                matKhau = matKhau.Substring(1, matKhau.Length - 1);
+                matKhau = matKhau.Trim();
             }
 
             if (tenDangNhap.Length > 20)      //Độ dài tên đăng nhập phải nhỏ hơn 20
@@ -529,8 +529,8 @@ namespace VEMIS_Launcher
             string pathStr = "";
             OpenFileDialog pathBox = new OpenFileDialog();
             pathBox.InitialDirectory = "c:\\";
-            pathBox.Filter = "Executable files (*.exe)" + "|" + "Java archive files (*.jar)" + "|" + "All files (*.*)|*.*";
-            pathBox.FilterIndex = 2;
+            pathBox.Filter = "Executable files (*.exe)|*.exe" + "|" + "Java archive files (*.jar)|*.jar" + "|" + "All files (*.*)|*.*";
+            pathBox.FilterIndex = 3;
             pathBox.RestoreDirectory = true;
             if (pathBox.ShowDialog() == DialogResult.OK)
             {
@@ -567,7 +567,7 @@ namespace VEMIS_Launcher
                     {
                         string pathFile = sysSelected.GetSystemLink();
                         ProcessStartInfo Proc = new ProcessStartInfo(pathFile);
-                        Proc.UseShellExecute = false;
+                        Proc.UseShellExecute = true;
 
                         if (pathFile.IndexOf(VEMIS_Timetable_ModuleName) == -1 &&
                             pathFile.IndexOf(VEMIS_Marks_ModuleName) == -1)

@@ -41,7 +41,7 @@ namespace VEMIS_Launcher
             if (group.GetGroupID().Equals("SA"))
             {
                 panel_ChangePassword_textBox_MatKhauCu.Text = accSelected.GetPassword();
-                panel_ChangePassword_textBox_MatKhauCu.UseSystemPasswordChar = false;
+                panel_ChangePassword_textBox_MatKhauCu.UseSystemPasswordChar = true;
                 panel_ChangePassword_textBox_MatKhauCu.Enabled = false;
                 panel_ChangePassword_textBoxMatKhauMoi.Text = "";
                 panel_ChangePassword_textBoxMatKhauMoi.UseSystemPasswordChar = true;
@@ -144,7 +144,7 @@ namespace VEMIS_Launcher
 
         private void FormMain_KeyDown(object sender, KeyEventArgs e)
         {
-            if (panel_Login.Visible == true)
+            if (panel_Login.Visible == true && e.KeyCode == Keys.Enter)
             {
                 if (e.KeyCode == Keys.Enter)
                 {
@@ -448,6 +448,19 @@ namespace VEMIS_Launcher
 
         private void panel_Admin_ManageSystems_listViewListSystems_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
+            {
+                for (int i = 0; i < panel_Admin_ManageSystems_listViewListSystems.Items.Count; i++)
+                {
+                    if (panel_Admin_ManageSystems_listViewListSystems.Items[i].Selected == true)
+                    {
+                        string str = panel_Admin_ManageSystems_listViewListSystems.Items[i].Name;
+                        str = str.Substring(0, str.IndexOf('\n'));
+                        sysSelected = new ClassSystem(database.ReturnSystem(str));
+                    }
+                }
+            }
+
             if (e.KeyCode == Keys.Enter)
             {
                 if (group.GetGroupID().Equals("SA"))
@@ -460,7 +473,7 @@ namespace VEMIS_Launcher
                     try
                     {
                         ProcessStartInfo startInfo = new ProcessStartInfo(sysSelected.GetSystemLink());
-                        startInfo.UseShellExecute = false;
+                        startInfo.UseShellExecute = true;
                         startInfo.Arguments = acc.Username + " " + acc.Password + " AlsaVan_VEMIS";
 
                         Process.Start(startInfo);
@@ -496,19 +509,6 @@ namespace VEMIS_Launcher
                         MessageBox.Show("Kết nối có vấn đề", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         panel_Admin_ChangeSystem.Hide();
                         panel_Admin_ManageSystems.Show();
-                    }
-                }
-            }
-
-            if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
-            {
-                for (int i = 0; i < panel_Admin_ManageSystems_listViewListSystems.Items.Count; i++)
-                {
-                    if (panel_Admin_ManageSystems_listViewListSystems.Items[i].Selected == true)
-                    {
-                        string str = panel_Admin_ManageSystems_listViewListSystems.Items[i].Name;
-                        str = str.Substring(0, str.IndexOf('\n'));
-                        sysSelected = new ClassSystem(database.ReturnSystem(str));
                     }
                 }
             }

@@ -435,7 +435,7 @@ namespace VEMIS_Launcher
             if (group.GetGroupID().Equals("SA"))
             {
                 panel_ChangePassword_textBox_MatKhauCu.Text = accSelected.GetPassword();
-                panel_ChangePassword_textBox_MatKhauCu.UseSystemPasswordChar = false;
+                panel_ChangePassword_textBox_MatKhauCu.UseSystemPasswordChar = true;
                 panel_ChangePassword_textBox_MatKhauCu.Enabled = false;
 
                 panel_ChangePassword_textBoxMatKhauMoi.Text = "";

@@ -143,7 +143,7 @@ namespace VEMIS_Launcher
             if (radioButton_Account_SuDungMaNhanVien.Checked)
                 _Account_UseIDEmployee = true;
             else
-                _State_Config = 0;
+                _State_Config = 1;
             
             // Kiểm tra sử dụng mã nhân viên làm mật khẩu
             if (radioButton_Password_UseMaNhanVien.Checked)
@@ -236,7 +236,7 @@ namespace VEMIS_Launcher
                             _Database_ForPEMIS.ConnectDatabase();
                             _Database_ForPEMIS.Com = _Database_ForPEMIS.Con.CreateCommand();
                             _Database_ForPEMIS.Com.CommandText = 
-                            "UPDATE Account SET FullName = @FullName WHERE (MaNhanVien LIKE @MaNhanVien)";
+                            "UPDATE Account SET FullName = @FullName WHERE (MaNhanVien = @MaNhanVien)";
                             _Database_ForPEMIS.Com.Parameters.AddWithValue("@FullName", _Object.TenNhanVien.ToString());
                             _Database_ForPEMIS.Com.Parameters.AddWithValue("@MaNhanVien", _Object.MaNhanVien.ToString());
                             _Database_ForPEMIS.Com.Connection.Open();

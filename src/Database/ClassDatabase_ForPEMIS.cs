@@ -55,7 +55,10 @@ namespace VEMIS_Launcher.Database
                     Com.Connection.Close();
                     DisconnectDatabase();
                 }
-                catch { }
+                catch
+                {
+                    DisconnectDatabase();
+                }
             }
             return Li;
         }

@@ -88,7 +88,7 @@ namespace VEMIS_Launcher.Database
                 try
                 {
                     Com = Con.CreateCommand();
-                    Com.CommandText = "select * from Account where Username like @Username;";
+                    Com.CommandText = "select * from Account where Username = @Username;";
                     Com.Parameters.AddWithValue("@Username", p_username);
                     Com.Connection.Open();
                     SqlDataReader reader = Com.ExecuteReader();
@@ -389,7 +389,7 @@ namespace VEMIS_Launcher.Database
             {
                 ConnectDatabase();
                 Com = Con.CreateCommand();
-                Com.CommandText = "select * from Account where Username like @Username;";
+                Com.CommandText = "select * from Account where Username = @Username;";
                 Com.Parameters.AddWithValue("@Username", Username);
                 Com.Connection.Open();
                 SqlDataReader reader = Com.ExecuteReader();

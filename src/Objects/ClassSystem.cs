@@ -35,6 +35,7 @@ namespace VEMIS_Launcher.Objects
             RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\AlsaVan VEMIS");
 
             string VEMIS_Installtion_Path = (string)key.GetValue("VEMIS_Installation_Path");
+            key.Close();
             if (!string.IsNullOrEmpty(VEMIS_Installtion_Path))
             {
                 VEMIS_Installtion_Path = VEMIS_Installtion_Path + "\\VEMIS\\";

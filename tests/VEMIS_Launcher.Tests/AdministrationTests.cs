@@ -99,6 +99,7 @@ namespace VEMIS_Launcher.Tests
                     void Change(string first, string second, string expected)
                     {
                         Ui.Click(launcher.Form, "panel_Admin_ChangeAccount_buttonDoiMatKhau_MouseClick");
+                        Assert.True(launcher.Get<TextBox>("panel_ChangePassword_textBox_MatKhauCu").UseSystemPasswordChar);
                         launcher.Get<TextBox>("panel_ChangePassword_textBoxMatKhauMoi").Text = first;
                         launcher.Get<TextBox>("panel_ChangePassword_textBox_GoLaiMatKhauMoi").Text = second;
                         launcher.Expect(expected, () => Ui.Call(launcher.Form, "panel_ChangePassword_button_ThayDoi_Click", null, EventArgs.Empty));
@@ -214,6 +215,7 @@ namespace VEMIS_Launcher.Tests
         {
             Db.Reset();
             Db.AddSystem("01", "VEMIS_Student", "/bin/true");
+            Db.AddSystem("03", "VEMIS_Timetable", "/bin/true");
             Ui.Run(() =>
             {
                 using (var launcher = new Launcher(form =>
@@ -248,7 +250,7 @@ namespace VEMIS_Launcher.Tests
                     Create("02", "VEMIS_Marks", "/bin/false", "Đã thêm phân hệ mới");
                     Assert.Equal("VEMIS_Marks", Db.Scalar("VEMIS_Launcher", "SELECT SystemName FROM System WHERE SystemID = @p0", "02"));
                     Assert.True(launcher.Shows("panel_Admin_ManageSystems"));
-                    Assert.Equal(2, launcher.Get<ListView>("panel_Admin_ManageSystems_listViewListSystems").Items.Count);
+                    Assert.Equal(3, launcher.Get<ListView>("panel_Admin_ManageSystems_listViewListSystems").Items.Count);
 
                     launcher.ClickItem("panel_Admin_ManageSystems_listViewListSystems", "panel_Admin_ManageSystems_listViewListSystems_MouseDoubleClick", "02", 2);
                     Assert.True(launcher.Shows("panel_Admin_ChangeSystem"));
@@ -258,7 +260,13 @@ namespace VEMIS_Launcher.Tests
                     launcher.ClickItem("panel_Admin_ManageSystems_listViewListSystems", "panel_Admin_ManageSystems_listViewListSystems_MouseDoubleClick", "02", 2);
                     Ui.Click(launcher.Form, "panel_Admin_ChangeSystem_button_XoaboPhanHe_MouseClick");
                     Assert.Equal(0, Count("SELECT COUNT(*) FROM System WHERE SystemID = @p0", "02"));
-                    Assert.Single(launcher.Get<ListView>("panel_Admin_ManageSystems_listViewListSystems").Items);
+
+                    // Click 01, move to the last one with End, press Delete: the one now selected goes.
+                    launcher.ClickItem("panel_Admin_ManageSystems_listViewListSystems", "panel_Admin_ManageSystems_listViewListSystems_MouseClick", "01");
+                    launcher.Key("panel_Admin_ManageSystems_listViewListSystems", Keys.End);
+                    launcher.Expect("Phân hệ đã được xóa", () => launcher.Key("panel_Admin_ManageSystems_listViewListSystems", Keys.Delete));
+                    Assert.Equal(0, Count("SELECT COUNT(*) FROM System WHERE SystemID = @p0", "03"));
+                    Assert.Equal("01\nVEMIS_Student", Assert.Single(launcher.Get<ListView>("panel_Admin_ManageSystems_listViewListSystems").Items.Cast<ListViewItem>()).Text);
                 }
             });
         }
@@ -278,15 +286,9 @@ namespace VEMIS_Launcher.Tests
                     Assert.True(launcher.Shows("panel_Admin_UserAccounts"));
 
                     // Escape pressed in the focused list, as a user presses it.
-                    void Escape(string focused)
-                    {
-                        Control control = launcher.Get<Control>(focused);
-                        Message key = Message.Create(control.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
-                        typeof(Control).GetMethod("ProcessKeyMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { key });
-                    }
-                    Escape("panel_Admin_UserAccounts_listView");
+                    launcher.Key("panel_Admin_UserAccounts_listView", Keys.Escape);
                     Assert.True(launcher.Shows("panel_Admin_MainFrame"));
-                    Escape("panel_Admin_MainFrame_listview");
+                    launcher.Key("panel_Admin_MainFrame_listview", Keys.Escape);
                     Assert.True(launcher.Shows("panel_Login"));
                 }
             });

@@ -49,6 +49,15 @@ namespace VEMIS_Launcher.Tests
             Ui.Call(Form, handler, null, new MouseEventArgs(MouseButtons.Left, clicks, center.X, center.Y, 0));
         }
 
+        /// <summary>Presses a key in a control as the message loop delivers it: first to PreProcessMessage, then, unless that took it, as a key message.</summary>
+        public void Key(string control, Keys key)
+        {
+            Control target = Get<Control>(control);
+            Message message = Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!target.PreProcessMessage(ref message))
+                typeof(Control).GetMethod("ProcessKeyMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(target, new object[] { message });
+        }
+
         /// <summary>From the administrator frame, double-clicks its first or second item.</summary>
         public void Open(int mainFrameItem)
         {
