@@ -55,7 +55,7 @@ namespace VEMIS_Launcher.Tests
             Control target = Get<Control>(control);
             Message message = Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
             if (!target.PreProcessMessage(ref message))
-                typeof(Control).GetMethod("ProcessKeyMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(target, new object[] { message });
+                Ui.Call(target, "ProcessKeyMessage", message);
         }
 
         /// <summary>From the administrator frame, double-clicks its first or second item.</summary>
