@@ -6,7 +6,7 @@ namespace VEMIS_Launcher
     public partial class Form_ConnectDatabase : Form
     {
         private MessageBoxStyle.MessageBoxStyle_Ok _Msb_OK;
-        private String _title = "Launcher";
+        private String _title = DEFINE.TITLE;
         private String _abstract;
         private String _detail;
         private ConnectServerVEMIS.ConnectServerVEMIS _Form_Connect;
@@ -36,8 +36,8 @@ namespace VEMIS_Launcher
             {
                 _Form_Connect.Connect();
 
-                _detail = "Kết nối thành công";
-                _abstract = "Kết nối thành công";
+                _detail = DEFINE.KETNOI_THANHCONG;
+                _abstract = DEFINE.KETNOI_THANHCONG;
                 _Msb_OK = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", _abstract, _detail, _title);
                 _Msb_OK.ShowDialog();
                 _Msb_OK.Dispose();
@@ -46,7 +46,7 @@ namespace VEMIS_Launcher
             catch (Exception tmpE)
             {
                 _detail = tmpE.ToString();
-                _abstract = "Kết nối thất bại";
+                _abstract = DEFINE.KETNOI_THATBAI;
                 _Msb_OK = new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", _abstract, _detail);
                 _Msb_OK.ShowDialog();
                 _Msb_OK.Dispose();

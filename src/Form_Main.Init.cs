@@ -6,7 +6,7 @@ namespace VEMIS_Launcher
     {
         private void Init()
         {
-            this.toolStripButtonLogout.Text = "Đăng nhập";
+            this.toolStripButtonLogout.Text = DEFINE.LoginText;
             this.KeyPreview = true;
             this.panel_Login.Visible = false;
             this.panel_ChangePassword.Visible = false;
@@ -25,14 +25,14 @@ namespace VEMIS_Launcher
         private void InitWithSuperAdmin()
         {
             // Login
-            this.toolStripButtonLogout.Text = "Đăng xuất";
+            this.toolStripButtonLogout.Text = DEFINE.LogoutText;
             this.panel_ChangePassword.Visible = false;
 
             // Show frame
             this.panel_Login.Hide();
             this.panel_Admin_MainFrame.Show();
             this.panel_Login_labelMessage.Hide();
-            this.toolStripButtonLogout.Text = "Đăng xuất";
+            this.toolStripButtonLogout.Text = DEFINE.LogoutText;
 
 
             this.panel_Admin_UserAccounts.Visible = false;
@@ -66,14 +66,14 @@ namespace VEMIS_Launcher
         private void InitWithNormalUser()
         {
             // Login
-            this.toolStripButtonLogout.Text = "Đăng xuất";
+            this.toolStripButtonLogout.Text = DEFINE.LogoutText;
             this.panel_ChangePassword.Visible = false;
 
             // Show frame
             this.panel_Login.Hide();
             this.panel_Admin_MainFrame.Show();
             this.panel_Login_labelMessage.Hide();
-            this.toolStripButtonLogout.Text = "Đăng xuất";
+            this.toolStripButtonLogout.Text = DEFINE.LogoutText;
 
 
             this.panel_Admin_MainFrame.Visible = true;

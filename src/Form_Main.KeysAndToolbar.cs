@@ -38,7 +38,7 @@ namespace VEMIS_Launcher
         private void panel_Admin_ChangeAccount_linkLabelChangePassword_MouseClick(object sender, MouseEventArgs e)
         {
             panel_Admin_ChangeAccount.Hide();
-            if (group.GetGroupID().Equals("SA"))
+            if (group.GetGroupID().Equals(DEFINE.SAGroup))
             {
                 panel_ChangePassword_textBox_MatKhauCu.Text = accSelected.GetPassword();
                 panel_ChangePassword_textBox_MatKhauCu.UseSystemPasswordChar = true;
@@ -47,8 +47,8 @@ namespace VEMIS_Launcher
                 panel_ChangePassword_textBoxMatKhauMoi.UseSystemPasswordChar = true;
                 panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text = "";
                 panel_ChangePassword_textBox_GoLaiMatKhauMoi.UseSystemPasswordChar = true;
-                panel_ChangePassword_label_MatKhauMoi.Text = "Mật khẩu mới";
-                panel_ChangePassword_label_GoLaiMatKhauMoi.Text = "Gõ lại mật khẩu mới";
+                panel_ChangePassword_label_MatKhauMoi.Text = DEFINE.NewPassword;
+                panel_ChangePassword_label_GoLaiMatKhauMoi.Text = DEFINE.NewPasswordReentry;
             }
             else
             {
@@ -59,8 +59,8 @@ namespace VEMIS_Launcher
                 panel_ChangePassword_textBoxMatKhauMoi.UseSystemPasswordChar = true;
                 panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text = "";
                 panel_ChangePassword_textBox_GoLaiMatKhauMoi.UseSystemPasswordChar = true;
-                panel_ChangePassword_label_MatKhauMoi.Text = "Gõ lại mật khẩu cũ";
-                panel_ChangePassword_label_GoLaiMatKhauMoi.Text = "Mật khẩu mới";
+                panel_ChangePassword_label_MatKhauMoi.Text = DEFINE.OldPasswordReentry;
+                panel_ChangePassword_label_GoLaiMatKhauMoi.Text = DEFINE.NewPassword;
             }
             panel_ChangePassword.Show();
         }
@@ -82,21 +82,21 @@ namespace VEMIS_Launcher
         {
             try
             {
-                DialogResult res = MessageBox.Show("Bạn muốn xóa phân hệ này chứ?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                DialogResult res = MessageBox.Show(DEFINE.SubsystemRemovalQuestion, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
                 if (res == DialogResult.Yes)
                 {
                     database.DeleteSystem(sysSelected.GetSystemID());
                     InitListViewSystemsForSuperAdminManageSystems();
                     InitTreeListSystemForSuperAdminRegAccount();
-                    MessageBox.Show("Phân hệ đã được xóa", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(DEFINE.SubsystemtRemovalDone, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     panel_Admin_ChangeSystem.Hide();
                     panel_Admin_ManageSystems.Show();
                 }
             }
             catch (Exception)
             {
-                MessageBox.Show("Kết nối có vấn đề", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(DEFINE.ConnectionProblem, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 panel_Admin_ChangeSystem.Hide();
                 panel_Admin_ManageSystems.Show();
             }
@@ -106,21 +106,21 @@ namespace VEMIS_Launcher
         {
             try
             {
-                DialogResult res = MessageBox.Show("Bạn muốn xóa phân hệ này chứ?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                DialogResult res = MessageBox.Show(DEFINE.SubsystemRemovalQuestion, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
                 if (res == DialogResult.Yes)
                 {
                     database.DeleteSystem(sysSelected.GetSystemID());
                     InitListViewSystemsForSuperAdminManageSystems();
                     InitTreeListSystemForSuperAdminRegAccount();
-                    MessageBox.Show("Phân hệ đã được xóa", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(DEFINE.SubsystemtRemovalDone, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     panel_Admin_ChangeSystem.Hide();
                     panel_Admin_ManageSystems.Show();
                 }
             }
             catch (Exception)
             {
-                MessageBox.Show("Kết nối có vấn đề", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(DEFINE.ConnectionProblem, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 panel_Admin_ChangeSystem.Hide();
                 panel_Admin_ManageSystems.Show();
             }
@@ -154,7 +154,7 @@ namespace VEMIS_Launcher
                     {
                         group = new ClassAccountGroup(database.ReturnAccountGroup(acc.GetUsername()));
                         
-                        if (group.GetGroupID().Equals("SA"))
+                        if (group.GetGroupID().Equals(DEFINE.SAGroup))
                         {
                             InitWithSuperAdmin();
                             InitListViewUserAccount_ForSuperAdmin();
@@ -170,7 +170,7 @@ namespace VEMIS_Launcher
                     }
                     else
                     {
-                        panel_Login_labelMessage.Text = "Nhập sai tên người dùng hoặc mật khẩu";
+                        panel_Login_labelMessage.Text = DEFINE.WrongUsernamePassword;
                         panel_Login_labelMessage.Show();
                         panel_Login_textBoxUsername.Text = "";
                         panel_Login_textBoxPassword.Text = "";
@@ -183,7 +183,7 @@ namespace VEMIS_Launcher
                 {
                     panel_Login.Hide();
                     toolStripSplitButtonBack.Enabled = false;
-                    toolStripButtonLogout.Text = "Đăng nhập";
+                    toolStripButtonLogout.Text = DEFINE.LoginText;
                     panel_Login_labelMessage.Hide();
                 }
                 else if (panel_Admin_MainFrame.Visible == true)
@@ -260,7 +260,7 @@ namespace VEMIS_Launcher
                 {
                     group = new ClassAccountGroup(database.ReturnAccountGroup(acc.GetUsername()));
                     
-                    if (group.GetGroupID().Equals("SA"))
+                    if (group.GetGroupID().Equals(DEFINE.SAGroup))
                     {
                         InitWithSuperAdmin();
                         InitListViewUserAccount_ForSuperAdmin();
@@ -276,7 +276,7 @@ namespace VEMIS_Launcher
                 }
                 else
                 {
-                    panel_Login_labelMessage.Text = "Nhập sai tên người dùng hoặc mật khẩu";
+                    panel_Login_labelMessage.Text = DEFINE.WrongUsernamePassword;
                     panel_Login_labelMessage.Show();
                     panel_Login_textBoxUsername.Text = "";
                     panel_Login_textBoxPassword.Text = "";
@@ -294,7 +294,7 @@ namespace VEMIS_Launcher
                 {
                     group = new ClassAccountGroup(database.ReturnAccountGroup(acc.GetUsername()));
                     
-                    if (group.GetGroupID().Equals("SA"))
+                    if (group.GetGroupID().Equals(DEFINE.SAGroup))
                     {
                         InitWithSuperAdmin();
                         InitListViewUserAccount_ForSuperAdmin();
@@ -310,7 +310,7 @@ namespace VEMIS_Launcher
                 }
                 else
                 {
-                    panel_Login_labelMessage.Text = "Nhập sai tên người dùng hoặc mật khẩu";
+                    panel_Login_labelMessage.Text = DEFINE.WrongUsernamePassword;
                     panel_Login_labelMessage.Show();
                     panel_Login_textBoxUsername.Text = "";
                     panel_Login_textBoxPassword.Text = "";
@@ -328,7 +328,7 @@ namespace VEMIS_Launcher
                 {
                     group = new ClassAccountGroup(database.ReturnAccountGroup(acc.GetUsername()));
                     
-                    if (group.GetGroupID().Equals("SA"))
+                    if (group.GetGroupID().Equals(DEFINE.SAGroup))
                     {
                         InitWithSuperAdmin();
                         InitListViewUserAccount_ForSuperAdmin();
@@ -344,7 +344,7 @@ namespace VEMIS_Launcher
                 }
                 else
                 {
-                    panel_Login_labelMessage.Text = "Nhập sai tên người dùng hoặc mật khẩu";
+                    panel_Login_labelMessage.Text = DEFINE.WrongUsernamePassword;
                     panel_Login_labelMessage.Show();
                     panel_Login_textBoxUsername.Text = "";
                     panel_Login_textBoxPassword.Text = "";
@@ -378,14 +378,14 @@ namespace VEMIS_Launcher
             {
                 panel_Admin_UserAccounts.Hide();
                 ClassAccountGroup newGroup = new ClassAccountGroup(database.ReturnAccountGroup(accSelected.GetUsername()));
-                if (newGroup.GetGroupID().Equals("SA"))
+                if (newGroup.GetGroupID().Equals(DEFINE.SAGroup))
                 {
                     panel_Admin_ChangeAccount_buttonDoiPhanHeQuanLy.Enabled = false;
                     panel_Admin_ChangeAccount_linkLabelThayDoiPhanHeQuanLy.Enabled = false;
                 }
                 else 
                 {
-                    if (group.GetGroupID().Equals("SA"))
+                    if (group.GetGroupID().Equals(DEFINE.SAGroup))
                     {
                         panel_Admin_ChangeAccount_buttonDoiPhanHeQuanLy.Enabled = true;
                         panel_Admin_ChangeAccount_linkLabelThayDoiPhanHeQuanLy.Enabled = true;
@@ -402,19 +402,19 @@ namespace VEMIS_Launcher
             {
                 if (accSelected.Equals(null) == false)
                 {
-                    if (accSelected.GetUsername().Equals("superadmin") == true || accSelected.GetUsername().Equals(acc.GetUsername()) == true)
+                    if (accSelected.GetUsername().Equals(DEFINE.SAUsername) == true || accSelected.GetUsername().Equals(acc.GetUsername()) == true)
                     {
-                        MessageBox.Show("Không thể thay đổi tài khoản này", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                        MessageBox.Show(DEFINE.UnchangeableAccount, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     }
                     else
                     {
-                        DialogResult res = MessageBox.Show("Bạn muốn xóa tài khoản này chứ?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                        DialogResult res = MessageBox.Show(DEFINE.AccountRemovalQuestion, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
                         if (res == DialogResult.Yes)
                         {
                             database.DeleteAccount(accSelected.GetUsername());
                             accSelected = new ClassAccount();
-                            MessageBox.Show("Tài khoản đã được xóa", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show(DEFINE.AccountRemovalDone, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             panel_Admin_ChangeAccount.Hide();
                             InitListViewUserAccount_ForSuperAdmin();
                             panel_Admin_UserAccounts.Show();
@@ -463,12 +463,12 @@ namespace VEMIS_Launcher
 
             if (e.KeyCode == Keys.Enter)
             {
-                if (group.GetGroupID().Equals("SA"))
+                if (group.GetGroupID().Equals(DEFINE.SAGroup))
                 {
                     panel_Admin_ManageSystems.Hide();
                     panel_Admin_ChangeSystem.Show();
                 }
-                if (group.GetGroupID().Equals("NU"))
+                if (group.GetGroupID().Equals(DEFINE.NUGroup))
                 {
                     try
                     {
@@ -488,25 +488,25 @@ namespace VEMIS_Launcher
 
             if (e.KeyCode == Keys.Delete)
             {
-                if (group.GetGroupID().Equals("SA"))
+                if (group.GetGroupID().Equals(DEFINE.SAGroup))
                 {
                     try
                     {
-                        DialogResult res = MessageBox.Show("Bạn muốn xóa phân hệ này chứ?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                        DialogResult res = MessageBox.Show(DEFINE.SubsystemRemovalQuestion, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
                         if (res == DialogResult.Yes)
                         {
                             database.DeleteSystem(sysSelected.GetSystemID());
                             InitListViewSystemsForSuperAdminManageSystems();
                             InitTreeListSystemForSuperAdminRegAccount();
-                            MessageBox.Show("Phân hệ đã được xóa", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show(DEFINE.SubsystemtRemovalDone, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             panel_Admin_ChangeSystem.Hide();
                             panel_Admin_ManageSystems.Show();
                         }
                     }
                     catch (Exception)
                     {
-                        MessageBox.Show("Kết nối có vấn đề", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(DEFINE.ConnectionProblem, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         panel_Admin_ChangeSystem.Hide();
                         panel_Admin_ManageSystems.Show();
                     }
@@ -522,7 +522,7 @@ namespace VEMIS_Launcher
 
         private void panel_Admin_ChangeSystem_buttonDoiDuongDan_MouseClick(object sender, MouseEventArgs e)
         {
-            DialogResult res = MessageBox.Show("Bạn có muốn thay đổi đường dẫn file hệ thống?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult res = MessageBox.Show(DEFINE.ThayDoiDuongDanPhanHe, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
             if (res == DialogResult.Yes)
             {
@@ -530,7 +530,7 @@ namespace VEMIS_Launcher
                 OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
                 openFileDialog1.InitialDirectory = "c:\\";
-                openFileDialog1.Filter = "Executable files (*.exe)|*.exe|Java archive files (*.jar)|*.jar|All files (*.*)|*.*";
+                openFileDialog1.Filter = DEFINE.FilteredFileTypes;
                 openFileDialog1.FilterIndex = 3;
                 openFileDialog1.RestoreDirectory = true;
 
@@ -539,7 +539,7 @@ namespace VEMIS_Launcher
                     filePath = openFileDialog1.FileName;
                     if (database.UpdateSystemLink(sysSelected.GetSystemID(), filePath))
                     {
-                        MessageBox.Show("Đường dẫn đã được thay đổi", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(DEFINE.DuongDanPhanHeThayDoiThanhCong, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         panel_Admin_ChangeSystem.Hide();
                         panel_Admin_ManageSystems.Show();
                     }
@@ -552,7 +552,7 @@ namespace VEMIS_Launcher
         }
         private void panel_Admin_ChangeSystem_LinkLabel_DoiDuongDan_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            DialogResult res = MessageBox.Show("Bạn có muốn thay đổi đường dẫn file hệ thống?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult res = MessageBox.Show(DEFINE.ThayDoiDuongDanPhanHe, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
             if (res == DialogResult.Yes)
             {
@@ -560,7 +560,7 @@ namespace VEMIS_Launcher
                 OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
                 openFileDialog1.InitialDirectory = "c:\\";
-                openFileDialog1.Filter = "Executable files (*.exe)|*.exe|Java archive files (*.jar)|*.jar|All files (*.*)|*.*";
+                openFileDialog1.Filter = DEFINE.FilteredFileTypes;
                 openFileDialog1.FilterIndex = 3;
                 openFileDialog1.RestoreDirectory = true;
 
@@ -569,7 +569,7 @@ namespace VEMIS_Launcher
                     filePath = openFileDialog1.FileName;
                     if (database.UpdateSystemLink(sysSelected.GetSystemID(), filePath))
                     {
-                        MessageBox.Show("Đường dẫn đã được thay đổi", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(DEFINE.DuongDanPhanHeThayDoiThanhCong, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         panel_Admin_ChangeSystem.Hide();
                         panel_Admin_ManageSystems.Show();
                     }
@@ -589,7 +589,7 @@ namespace VEMIS_Launcher
             }
 
             string groupID = group.GetGroupID();
-            if (groupID != null && groupID.Equals("SA"))
+            if (groupID != null && groupID.Equals(DEFINE.SAGroup))
             {
                 if (_Form_UserPEMIS == null || _Form_UserPEMIS.IsDisposed)
                 {
@@ -630,7 +630,7 @@ namespace VEMIS_Launcher
             }
             else
             {
-                DialogResult Msg = MessageBox.Show("Bạn muốn thay đổi máy chủ kết nối ?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                DialogResult Msg = MessageBox.Show(DEFINE.QuesttionConnect, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (Msg == DialogResult.Yes)
                 {
                     if (_Form_ConnectDatabase != null && _Form_ConnectDatabase.Visible == true)
@@ -659,7 +659,7 @@ namespace VEMIS_Launcher
         {
             for (int i = 0; i < _source.Length; i++)
             {
-                string str = "zxcvbnmasdfghjklqwertyuiop.1234567890";
+                string str = DEFINE.REFERENCE;
                 if (str.IndexOf(_source[i].ToString()) < 0)
                 {
                     return false;

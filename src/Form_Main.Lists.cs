@@ -15,22 +15,22 @@ namespace VEMIS_Launcher
         {
             // Only the "SA" and "NU" group IDs are handled. Any other ID leaves the list exactly
             // as it was, without clearing it.
-            if (group.GetGroupID().Equals("SA"))
+            if (group.GetGroupID().Equals(DEFINE.SAGroup))
             {
                 // Clearing first lets this run again after accounts change without adding
                 // duplicate groups or items.
                 panel_Admin_UserAccounts_listView.Groups.Clear();
                 panel_Admin_UserAccounts_listView.Items.Clear();
 
-                ListViewGroup lstVGroup_Admin = new ListViewGroup("Administrator", HorizontalAlignment.Left);
-                ListViewGroup lstVGroup_NormalUser = new ListViewGroup("Normal user", HorizontalAlignment.Left);
-                lstVGroup_Admin.Header = "Administrator";
-                lstVGroup_Admin.Name = "Administrator";
-                lstVGroup_Admin.Tag = "Administrator";
+                ListViewGroup lstVGroup_Admin = new ListViewGroup(DEFINE.SARole, HorizontalAlignment.Left);
+                ListViewGroup lstVGroup_NormalUser = new ListViewGroup(DEFINE.NURole, HorizontalAlignment.Left);
+                lstVGroup_Admin.Header = DEFINE.SARole;
+                lstVGroup_Admin.Name = DEFINE.SARole;
+                lstVGroup_Admin.Tag = DEFINE.SARole;
 
-                lstVGroup_NormalUser.Header = "Normal user";
-                lstVGroup_NormalUser.Name = "Normal user";
-                lstVGroup_NormalUser.Tag = "Normal user";
+                lstVGroup_NormalUser.Header = DEFINE.NURole;
+                lstVGroup_NormalUser.Name = DEFINE.NURole;
+                lstVGroup_NormalUser.Tag = DEFINE.NURole;
 
                 panel_Admin_UserAccounts_listView.Groups.AddRange(new ListViewGroup[] { lstVGroup_Admin, lstVGroup_NormalUser });
 
@@ -64,22 +64,22 @@ namespace VEMIS_Launcher
                     panel_Admin_UserAccounts_listView.Items.AddRange(new ListViewItem[] { item });
                 }
             }
-            else if (group.GetGroupID().Equals("NU"))
+            else if (group.GetGroupID().Equals(DEFINE.NUGroup))
             {
                 // Both groups are rebuilt here as well, so the list always has the same group
                 // layout whichever group is signed in.
                 panel_Admin_UserAccounts_listView.Groups.Clear();
                 panel_Admin_UserAccounts_listView.Items.Clear();
 
-                ListViewGroup lstVGroup_Admin = new ListViewGroup("Administrator", HorizontalAlignment.Left);
-                ListViewGroup lstVGroup_NormalUser = new ListViewGroup("Normal user", HorizontalAlignment.Left);
-                lstVGroup_Admin.Header = "Administrator";
-                lstVGroup_Admin.Name = "Administrator";
-                lstVGroup_Admin.Tag = "Administrator";
+                ListViewGroup lstVGroup_Admin = new ListViewGroup(DEFINE.SARole, HorizontalAlignment.Left);
+                ListViewGroup lstVGroup_NormalUser = new ListViewGroup(DEFINE.NURole, HorizontalAlignment.Left);
+                lstVGroup_Admin.Header = DEFINE.SARole;
+                lstVGroup_Admin.Name = DEFINE.SARole;
+                lstVGroup_Admin.Tag = DEFINE.SARole;
 
-                lstVGroup_NormalUser.Header = "Normal user";
-                lstVGroup_NormalUser.Name = "Normal user";
-                lstVGroup_NormalUser.Tag = "Normal user";
+                lstVGroup_NormalUser.Header = DEFINE.NURole;
+                lstVGroup_NormalUser.Name = DEFINE.NURole;
+                lstVGroup_NormalUser.Tag = DEFINE.NURole;
                 panel_Admin_UserAccounts_listView.Groups.AddRange(new ListViewGroup[] { lstVGroup_Admin, lstVGroup_NormalUser });
 
                 // An ordinary user gets only one item, for their own account, always placed in
@@ -126,15 +126,15 @@ namespace VEMIS_Launcher
 
         private void InitListViewSystemsForSuperAdminManageSystems()
         {
-            if (group.GetGroupID().Equals("SA"))
+            if (group.GetGroupID().Equals(DEFINE.SAGroup))
             {
                 panel_Admin_ManageSystems_listViewListSystems.Groups.Clear();
                 panel_Admin_ManageSystems_listViewListSystems.Items.Clear();
 
-                ListViewGroup lstVGroup_VEMIS_SYSTEMS = new ListViewGroup("Các phân hệ của VEMIS", HorizontalAlignment.Left);
-                lstVGroup_VEMIS_SYSTEMS.Header = "Các phân hệ của VEMIS";
-                lstVGroup_VEMIS_SYSTEMS.Name = "Các phân hệ của VEMIS";
-                lstVGroup_VEMIS_SYSTEMS.Tag = "Các phân hệ của VEMIS";
+                ListViewGroup lstVGroup_VEMIS_SYSTEMS = new ListViewGroup(DEFINE.VEMIS_SubSystemsText, HorizontalAlignment.Left);
+                lstVGroup_VEMIS_SYSTEMS.Header = DEFINE.VEMIS_SubSystemsText;
+                lstVGroup_VEMIS_SYSTEMS.Name = DEFINE.VEMIS_SubSystemsText;
+                lstVGroup_VEMIS_SYSTEMS.Tag = DEFINE.VEMIS_SubSystemsText;
 
                 panel_Admin_ManageSystems_listViewListSystems.Groups.AddRange(new ListViewGroup[] { lstVGroup_VEMIS_SYSTEMS });
 
@@ -154,7 +154,7 @@ namespace VEMIS_Launcher
                     panel_Admin_ManageSystems_listViewListSystems.Items.AddRange(new ListViewItem[] { item });
                 }
             }
-            else if (group.GetGroupID().Equals("NU"))
+            else if (group.GetGroupID().Equals(DEFINE.NUGroup))
             {
                 panel_Admin_ManageSystems_listViewListSystems.Groups.Clear();
                 panel_Admin_ManageSystems_listViewListSystems.Items.Clear();
@@ -162,9 +162,9 @@ namespace VEMIS_Launcher
                 ListViewGroup lstVGroup_VEMIS_SYSTEMS = new ListViewGroup("VEMIS_SYSTEMS", HorizontalAlignment.Left);
                 // The "VEMIS_SYSTEMS" key given to the constructor is overwritten by the Name set
                 // here, so both branches end up with the same group Name.
-                lstVGroup_VEMIS_SYSTEMS.Header = "Các phân hệ của VEMIS";
-                lstVGroup_VEMIS_SYSTEMS.Name = "Các phân hệ của VEMIS";
-                lstVGroup_VEMIS_SYSTEMS.Tag = "Các phân hệ của VEMIS";
+                lstVGroup_VEMIS_SYSTEMS.Header = DEFINE.VEMIS_SubSystemsText;
+                lstVGroup_VEMIS_SYSTEMS.Name = DEFINE.VEMIS_SubSystemsText;
+                lstVGroup_VEMIS_SYSTEMS.Tag = DEFINE.VEMIS_SubSystemsText;
 
                 panel_Admin_ManageSystems_listViewListSystems.Groups.AddRange(new ListViewGroup[] { lstVGroup_VEMIS_SYSTEMS });
 

@@ -13,14 +13,14 @@ namespace VEMIS_Launcher
         #region panel_ChangePassword
         private void panel_ChangePassword_button_ThayDoi_Click(object sender, EventArgs e)
         {
-            if (group.GetGroupID().Equals("SA"))
+            if (group.GetGroupID().Equals(DEFINE.SAGroup))
             {
                 string pass_old = accSelected.GetPassword();
                 string pass_first = panel_ChangePassword_textBoxMatKhauMoi.Text;
                 string pass_second = panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text;
-                if (pass_first.Length > 20)
+                if (pass_first.Length > DEFINE.MAX_PASSWORD_LEN)
                 {
-                    MessageBox.Show("Mật khẩu không được dài quá 10 ký tự và chứa ký tự cách trắng", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(DEFINE.PasswordMaxLength, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     panel_ChangePassword_textBoxMatKhauMoi.Text = "";
                     panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text = "";
                 }
@@ -28,20 +28,20 @@ namespace VEMIS_Launcher
                 {
                     if (pass_first.Equals(""))
                     {
-                        MessageBox.Show("Mật khẩu không được để trống", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(DEFINE.EmptyPassword, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         panel_ChangePassword_textBoxMatKhauMoi.Select();
                     }
                     else
                         if (pass_second.Equals(""))
                         {
-                            MessageBox.Show("Mật khẩu không được để trống", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(DEFINE.EmptyPassword, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             panel_ChangePassword_textBox_GoLaiMatKhauMoi.Select();
                         }
                         else
                         {
                             if (!pass_second.Equals(pass_first))
                             {
-                                MessageBox.Show("Xác nhận mật khẩu cũ không đúng", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MessageBox.Show(DEFINE.PasswordReconfirm, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 panel_ChangePassword_textBoxMatKhauMoi.Text = "";
                                 panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text = "";
                                 panel_ChangePassword_textBoxMatKhauMoi.Select();
@@ -50,7 +50,7 @@ namespace VEMIS_Launcher
                             {
                                 if (!CheckReference(pass_first))
                                 {
-                                    MessageBox.Show("Mật khẩu chỉ chứa các ký tự :zxcvbnmasdfghjklqwertyuiop.1234567890", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    MessageBox.Show("Mật khẩu chỉ chứa các ký tự :zxcvbnmasdfghjklqwertyuiop.1234567890", DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     panel_ChangePassword_textBoxMatKhauMoi.Text = "";
                                     panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text = "";
                                 }
@@ -58,13 +58,13 @@ namespace VEMIS_Launcher
                                 {
                                     if (database.ChangePassword(accSelected.GetUsername(), pass_first))
                                     {
-                                        MessageBox.Show("Thay đổi thành công", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        MessageBox.Show(DEFINE.ChangeSucceed, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                         panel_ChangePassword.Hide();
                                         panel_Admin_ChangeAccount.Show();
                                     }
                                     else
                                     {
-                                        MessageBox.Show("Kết nối có vấn đề", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        MessageBox.Show(DEFINE.ConnectionProblem, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         panel_ChangePassword.Hide();
                                         panel_Admin_ChangeAccount.Show();
                                     }
@@ -80,22 +80,22 @@ namespace VEMIS_Launcher
                 Class_MD5 function = new Class_MD5();
                 string pass_first = function.MD5(pass_old_temp);
                 string pass_second = panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text;
-                if (pass_second.Length > 20 || pass_second.IndexOf(' ') >= 0)    
+                if (pass_second.Length > DEFINE.MAX_PASSWORD_LEN || pass_second.IndexOf(' ') >= 0)    
                 {
-                    MessageBox.Show("Mật khẩu không được dài quá 10 ký tự và chứa ký tự cách trắng", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(DEFINE.PasswordMaxLength, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text = "";
                 }
                 else
                 {
                     if (pass_second.Equals(""))
                     {
-                        MessageBox.Show("Mật khẩu không được để trống", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(DEFINE.EmptyPassword, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         panel_ChangePassword_textBox_GoLaiMatKhauMoi.Select();
                     }
                     else
                         if (!pass_old.Equals(pass_first))
                         {
-                            MessageBox.Show("Xác nhận mật khẩu cũ không đúng", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(DEFINE.PasswordReconfirm, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             panel_ChangePassword_textBoxMatKhauMoi.Text = "";
                             panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text = "";
                             panel_ChangePassword_textBoxMatKhauMoi.Select();
@@ -105,13 +105,13 @@ namespace VEMIS_Launcher
                             if (database.ChangePassword(accSelected.GetUsername(), pass_second))
                             {
                                 accSelected.SetPassword(function.MD5(pass_second));
-                                MessageBox.Show("Thay đổi thành công", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                MessageBox.Show(DEFINE.ChangeSucceed, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 panel_ChangePassword.Hide();
                                 panel_Admin_ChangeAccount.Show();
                             }
                             else
                             {
-                                MessageBox.Show("Kết nối có vấn đề", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MessageBox.Show(DEFINE.ConnectionProblem, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 panel_ChangePassword.Hide();
                                 panel_Admin_ChangeAccount.Show();
                             }
@@ -141,13 +141,13 @@ namespace VEMIS_Launcher
                         database.AddAccountACL(accSelected.GetUsername(), system, allowChange, allowView, allowCreate);
                     }
                 }
-                MessageBox.Show("Thay đổi thành công", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(DEFINE.ChangeSucceed, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 InitTreeViewACLOfAccountSelected();
                 panel_Admin_ThayDoiQuyenSuDungPhanHe.Hide();
                 panel_Admin_ChangeAccount.Show();
             }
             else
-                MessageBox.Show("Kết nối có vấn đề", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(DEFINE.ConnectionProblem, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void panel_Admin_ThayDoiQuyenSuDungPhanHe_groupBoxFinish_button_HuyBo_MouseClick(object sender, MouseEventArgs e)
@@ -160,8 +160,8 @@ namespace VEMIS_Launcher
         #region panel_Admin_ThayDoiQuyenSuDungHeThong
         private void panel_Admin_ThayDoiQuyenSuDungHeThong_buttonUpdate_MouseClick(object sender, MouseEventArgs e)
         {
-            if (accSelected.GetUsername().Equals("superadmin"))
-                MessageBox.Show("Không thể thay đổi tài khoản này", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (accSelected.GetUsername().Equals(DEFINE.SAUsername))
+                MessageBox.Show(DEFINE.UnchangeableAccount, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
             {
                 try
@@ -169,7 +169,7 @@ namespace VEMIS_Launcher
                     if (panel_Admin_ThayDoiQuyenSuDungHeThong_radioButtonNormalUser.Checked == true)
                     {
                         database.ChangeGroupOfAccount(accSelected.GetUsername(), panel_Admin_ThayDoiQuyenSuDungHeThong_radioButtonNormalUser.Text);
-                        MessageBox.Show("Thay đổi thành công", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(DEFINE.ChangeSucceed, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         InitListViewUserAccount_ForSuperAdmin();
                         panel_Admin_ThayDoiQuyenSuDungHeThong.Hide();
                         panel_Admin_UserAccounts.Show();
@@ -177,7 +177,7 @@ namespace VEMIS_Launcher
                     else
                     {
                         database.ChangeGroupOfAccount(accSelected.GetUsername(), panel_Admin_ThayDoiQuyenSuDungHeThong_radioButtonSuperAdmin.Text);
-                        MessageBox.Show("Thay đổi thành công", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(DEFINE.ChangeSucceed, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         InitListViewUserAccount_ForSuperAdmin();
                         panel_Admin_ThayDoiQuyenSuDungHeThong.Hide();
                         panel_Admin_UserAccounts.Show();
@@ -185,7 +185,7 @@ namespace VEMIS_Launcher
                 }
                 catch (Exception)
                 {
-                    MessageBox.Show("Lỗi cơ sở dữ liệu", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(DEFINE.SQLServerProblem, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -200,23 +200,23 @@ namespace VEMIS_Launcher
         #region panel_Admin_ChangeAccount
         private void panel_Admin_ChangeAccount_buttonDoiThongTinCaNhan_MouseClick(object sender, MouseEventArgs e)
         {
-            MessageBox.Show("Chức năng này hiện chưa được xây dựng", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(DEFINE.NotImplementedYet, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         private void panel_Admin_ChangeAccount_buttonXoaTaiKhoan_MouseClick(object sender, MouseEventArgs e)
         {
             if (!accSelected.Equals(null))
             {
-                if (accSelected.GetUsername().Equals("superadmin") || accSelected.GetUsername().Equals(acc.GetUsername()))
+                if (accSelected.GetUsername().Equals(DEFINE.SAUsername) || accSelected.GetUsername().Equals(acc.GetUsername()))
                 {
-                    MessageBox.Show("Không thể thay đổi tài khoản này", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                    MessageBox.Show(DEFINE.UnchangeableAccount, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     return;
                 }
-                DialogResult result = MessageBox.Show("Bạn muốn xóa tài khoản này chứ?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                DialogResult result = MessageBox.Show(DEFINE.AccountRemovalQuestion, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (result == DialogResult.Yes)
                 {
                     database.DeleteAccount(accSelected.GetUsername());
                     accSelected = new ClassAccount();
-                    MessageBox.Show("Tài khoản đã được xóa", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(DEFINE.AccountRemovalDone, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     panel_Admin_ChangeAccount.Hide();
                     InitListViewUserAccount_ForSuperAdmin();
                     panel_Admin_UserAccounts.Show();
@@ -239,7 +239,7 @@ namespace VEMIS_Launcher
 
         private void panel_Admin_ChangeAccount_button_KhoaTaiKhoan_MouseClick(object sender, MouseEventArgs e)
         {
-            MessageBox.Show("Chức năng này hiện chưa được xây dựng", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            MessageBox.Show(DEFINE.NotImplementedYet, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
         }
         #endregion
 
@@ -254,7 +254,7 @@ namespace VEMIS_Launcher
                 acc = database.ReturnAccount(_username, _pass);
                 if (acc == null)
                 {
-                    panel_Login_labelMessage.Text = "Nhập sai tên người dùng hoặc mật khẩu";
+                    panel_Login_labelMessage.Text = DEFINE.WrongUsernamePassword;
                     panel_Login_labelMessage.Show();
                     panel_Login_textBoxUsername.Text = "";
                     panel_Login_textBoxPassword.Text = "";
@@ -262,7 +262,7 @@ namespace VEMIS_Launcher
                 else
                 {
                     group = new ClassAccountGroup(database.ReturnAccountGroup(acc.GetUsername()));
-                    if (group.GetGroupID().Equals("SA"))            //SA is SuperAdmin (admin)
+                    if (group.GetGroupID().Equals(DEFINE.SAGroup))            //SA is SuperAdmin (admin)
                     {
                         InitWithSuperAdmin();
                         InitListViewUserAccount_ForSuperAdmin();
@@ -279,7 +279,7 @@ namespace VEMIS_Launcher
             }
             else
             {
-                panel_Login_labelMessage.Text = "Nhập sai tên người dùng hoặc mật khẩu";
+                panel_Login_labelMessage.Text = DEFINE.WrongUsernamePassword;
                 panel_Login_labelMessage.Show();
                 panel_Login_textBoxUsername.Text = "";
                 panel_Login_textBoxPassword.Text = "";
@@ -310,7 +310,7 @@ namespace VEMIS_Launcher
         {
             if (e.KeyChar.Equals('\n') || e.KeyChar.Equals('\t') || e.KeyChar.Equals(' '))
             {
-                MessageBox.Show("Không sử dụng các ký tự đặc biệt", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(DEFINE.SpecialCharacters, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 panel_Admin_CreateNewAccount_buttonHuyBo.Select();
                 panel_Admin_CreateNewAccount_textBoxTenDangNhap.Text = null;
             }
@@ -322,7 +322,7 @@ namespace VEMIS_Launcher
         {
             if (e.KeyChar.Equals('\n') || e.KeyChar.Equals('\t') || e.KeyChar.Equals(' '))
             {
-                MessageBox.Show("Không sử dụng các ký tự đặc biệt", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(DEFINE.SpecialCharacters, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 panel_Admin_CreateNewAccount_buttonHuyBo.Select();
                 panel_Admin_CreateNewAccount_textBoxMatKhau.Text = null;
             }
@@ -351,58 +351,58 @@ namespace VEMIS_Launcher
                 matKhau = matKhau.Trim();
             }
 
-            if (tenDangNhap.Length > 20)      //Độ dài tên đăng nhập phải nhỏ hơn 20
+            if (tenDangNhap.Length > DEFINE.MAX_USERNAME_LEN)      //Độ dài tên đăng nhập phải nhỏ hơn 20
             {
-                MessageBox.Show("Tên đăng nhập không được dài quá 10 ký tự", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(DEFINE.UsernameMaxLength, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 panel_Admin_CreateNewAccount_textBoxTenDangNhap.Select();
             }
             else
-                if (matKhau.Length > 20)      //Độ dài mật khẩu phải nhỏ hơn 20
+                if (matKhau.Length > DEFINE.MAX_PASSWORD_LEN)      //Độ dài mật khẩu phải nhỏ hơn 20
                 {
-                    MessageBox.Show("Mật khẩu không được dài quá 10 ký tự và chứa ký tự cách trắng", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(DEFINE.PasswordMaxLength, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     panel_Admin_CreateNewAccount_textBoxMatKhau.Select();
                 }
                 else
-                    if (hoTen.Length > 50)
+                    if (hoTen.Length > DEFINE.MAX_FULLNAME_LEN)
                     {
-                        MessageBox.Show("Họ tên không được dài quá 50 ký tự", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(DEFINE.FullnameMaxLength, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         panel_Admin_CreateNewAccount_textBoxFullName.Select();
                     }
                     else
                         if (tenDangNhap.Equals(""))
                         {
-                            MessageBox.Show("Tên đăng nhập không được để trống", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(DEFINE.EmptyUsername, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             panel_Admin_CreateNewAccount_textBoxTenDangNhap.Select();
                         }
                         else
                             if (database.CheckAccountExists(tenDangNhap))
                             {
-                                MessageBox.Show("Tên đăng nhập này đã tồn tại", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MessageBox.Show(DEFINE.UsernameExisted, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 panel_Admin_CreateNewAccount_textBoxTenDangNhap.Text = "";
                                 panel_Admin_CreateNewAccount_textBoxTenDangNhap.Select();
                             }
                             else
                                 if (matKhau.Equals(""))
                                 {
-                                    MessageBox.Show("Mật khẩu không được để trống", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    MessageBox.Show(DEFINE.EmptyPassword, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     panel_Admin_CreateNewAccount_textBoxMatKhau.Select();
                                 }
                                 else
                                     if (hoTen.Equals(""))
                                     {
-                                        MessageBox.Show("Họ tên không được để trống", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                        MessageBox.Show("Họ tên không được để trống", DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                         panel_Admin_CreateNewAccount_textBoxFullName.Select();
                                     }
                                     else
                                         if (!CheckReference(tenDangNhap))
                                         {
-                                            MessageBox.Show("Tên đăng nhập chỉ chứa các ký tự :zxcvbnmasdfghjklqwertyuiop.1234567890", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                            MessageBox.Show("Tên đăng nhập chỉ chứa các ký tự :zxcvbnmasdfghjklqwertyuiop.1234567890", DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                             panel_Admin_CreateNewAccount_textBoxTenDangNhap.Select();
                                         }
                                         else
                                             if (!CheckReference(matKhau))
                                             {
-                                                MessageBox.Show("Tên mật khẩu chỉ chứa các ký tự :zxcvbnmasdfghjklqwertyuiop.1234567890", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                                MessageBox.Show("Tên mật khẩu chỉ chứa các ký tự :zxcvbnmasdfghjklqwertyuiop.1234567890", DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 panel_Admin_CreateNewAccount_textBoxMatKhau.Select();
                                             }
                                             else
@@ -421,7 +421,7 @@ namespace VEMIS_Launcher
                                                             }
                                                         }
                                                     }
-                                                    MessageBox.Show("Tài khoản đã được tạo thành công", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                                    MessageBox.Show(DEFINE.AccountCreation, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                                     panel_Admin_CreateNewAccount_textBoxTenDangNhap.Text = "";
                                                     panel_Admin_CreateNewAccount_textBoxMatKhau.Text = "";
                                                     panel_Admin_CreateNewAccount_textBoxFullName.Text = "";
@@ -431,7 +431,7 @@ namespace VEMIS_Launcher
                                                     panel_Admin_UserAccounts.Show();
                                                 }
                                                 else
-                                                    MessageBox.Show("Kết nối có vấn đề", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                    MessageBox.Show(DEFINE.ConnectionProblem, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                             }
         }
         #endregion
@@ -443,7 +443,7 @@ namespace VEMIS_Launcher
         #region panel_Admin_ChangeAccount_linkLabel_KhoaTaiKhoan
         private void panel_Admin_ChangeAccount_linkLabel_KhoaTaiKhoan_MouseClick(object sender, MouseEventArgs e)
         {
-            MessageBox.Show("Chức năng này hiện chưa được xây dựng", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(DEFINE.NotImplementedYet, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         #endregion
 
@@ -452,17 +452,17 @@ namespace VEMIS_Launcher
         {
             if (!accSelected.Equals(null))
             {
-                if (accSelected.GetUsername().Equals("superadmin") || accSelected.GetUsername().Equals(acc.GetUsername()))
+                if (accSelected.GetUsername().Equals(DEFINE.SAUsername) || accSelected.GetUsername().Equals(acc.GetUsername()))
                 {
-                    MessageBox.Show("Không thể thay đổi tài khoản này", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                    MessageBox.Show(DEFINE.UnchangeableAccount, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     return;
                 }
-                DialogResult result = MessageBox.Show("Bạn muốn xóa tài khoản này chứ?", "Cảnh báo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                DialogResult result = MessageBox.Show(DEFINE.AccountRemovalQuestion, DEFINE.WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (result == DialogResult.Yes)
                 {
                     database.DeleteAccount(accSelected.GetUsername());
                     accSelected = new ClassAccount();
-                    MessageBox.Show("Tài khoản đã được xóa", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(DEFINE.AccountRemovalDone, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     panel_Admin_ChangeAccount.Hide();
                     InitListViewUserAccount_ForSuperAdmin();
                     panel_Admin_UserAccounts.Show();
@@ -474,7 +474,7 @@ namespace VEMIS_Launcher
         #region panel_Admin_ChangeAccount_linkLabelThayDoiThongTinCaNhan
         private void panel_Admin_ChangeAccount_linkLabelThayDoiThongTinCaNhan_MouseClick(object sender, MouseEventArgs e)
         {
-            MessageBox.Show("Chức năng này hiện chưa được xây dựng", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(DEFINE.NotImplementedYet, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         #endregion
 
@@ -493,32 +493,32 @@ namespace VEMIS_Launcher
 
             if (maPhanHe.Equals("") || tenPhanHe.Equals("") || linkFile.Equals(""))
             {
-                MessageBox.Show("Điền chưa đủ thông tin", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(DEFINE.NotSufficientFilling, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 panel_Admin_CreateNewSystem_buttonHuyBo.Select();
             }
             else
             {
-                if (maPhanHe.Length > 2)
+                if (maPhanHe.Length > DEFINE.MAX_SUBSYSTEMID_LEN)
                 {
-                    MessageBox.Show("Mã phân hệ phải nhỏ hơn hoặc bằng 2 ký tự", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(DEFINE.SubsystemIDMaxLength, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 if (database.CheckSystemExists(maPhanHe))
                 {
-                    MessageBox.Show("Mã phân hệ này đã tồn tại", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(DEFINE.SubsystemIDExisted, DEFINE.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 MessageBox.Show(panel_Admin_CreateNewSystem_textBoxLinkFile.Text);
                 if (database.AddSystem(maPhanHe, tenPhanHe, linkFile, note))
                 {
-                    MessageBox.Show("Đã thêm phân hệ mới", "Lời nhắn", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(DEFINE.SubsystemCreation, DEFINE.MESSAGE, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     panel_Admin_CreateNewSystem.Hide();
                     InitTreeListSystemForSuperAdminRegAccount();
                     InitListViewSystemsForSuperAdminManageSystems();
                     panel_Admin_ManageSystems.Show();
                 }
                 else
-                    MessageBox.Show("Kết nối có vấn đề", "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(DEFINE.ConnectionProblem, DEFINE.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
@@ -529,7 +529,7 @@ namespace VEMIS_Launcher
             string pathStr = "";
             OpenFileDialog pathBox = new OpenFileDialog();
             pathBox.InitialDirectory = "c:\\";
-            pathBox.Filter = "Executable files (*.exe)|*.exe" + "|" + "Java archive files (*.jar)|*.jar" + "|" + "All files (*.*)|*.*";
+            pathBox.Filter = DEFINE.FilteredFileTypes;
             pathBox.FilterIndex = 3;
             pathBox.RestoreDirectory = true;
             if (pathBox.ShowDialog() == DialogResult.OK)
@@ -555,13 +555,13 @@ namespace VEMIS_Launcher
                 codeSystem = codeSystem.Substring(0, codeSystem.IndexOf('\n'));
                 sysSelected = new ClassSystem(database.ReturnSystem(codeSystem));
                 //Nếu là superadmin
-                if (group.GetGroupID().Equals("SA"))
+                if (group.GetGroupID().Equals(DEFINE.SAGroup))
                 {
                     panel_Admin_ManageSystems.Hide();
                     panel_Admin_ChangeSystem.Show();
                 }
                 //Nếu là normaluser
-                if (group.GetGroupID().Equals("NU"))
+                if (group.GetGroupID().Equals(DEFINE.NUGroup))
                 {
                     try
                     {

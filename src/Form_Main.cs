@@ -253,7 +253,7 @@ namespace VEMIS_Launcher
 
                 toolStripSplitButtonBack.Enabled = false;
 
-                toolStripButtonLogout.Text = "Đăng nhập";
+                toolStripButtonLogout.Text = DEFINE.LoginText;
 
                 panel_Login_labelMessage.Hide();
             }
@@ -342,7 +342,7 @@ namespace VEMIS_Launcher
 
         private void toolStripButtonLogout_Click(object sender, EventArgs e)
         {
-            if (toolStripButtonLogout.Text.Equals("Đăng xuất"))
+            if (toolStripButtonLogout.Text.Equals(DEFINE.LogoutText))
             {
                 if (panel_Admin_MainFrame.Visible == true ||
                    panel_Admin_CreateNewAccount.Visible == true ||
@@ -372,14 +372,14 @@ namespace VEMIS_Launcher
 
                     panel_Login_textBoxPassword.Text = "";
                     panel_Login_textBoxUsername.Text = "";
-                    panel_Login_buttonLogin.Text = "Đăng nhập";
+                    panel_Login_buttonLogin.Text = DEFINE.LoginText;
 
                     panel_Login.Visible = true;
 
-                    toolStripButtonLogout.Text = "Đăng nhập";
+                    toolStripButtonLogout.Text = DEFINE.LoginText;
                 }
             }
-            else if (toolStripButtonLogout.Text.Equals("Đăng nhập"))
+            else if (toolStripButtonLogout.Text.Equals(DEFINE.LoginText))
             {
                 panel_Login.Visible = true;
                 this.toolStripSplitButtonBack.Enabled = true;
@@ -406,14 +406,14 @@ namespace VEMIS_Launcher
 
                 ClassAccountGroup gr = new ClassAccountGroup(database.ReturnAccountGroup(accSelected.GetUsername()));
 
-                if (gr.GetGroupID().Equals("SA"))
+                if (gr.GetGroupID().Equals(DEFINE.SAGroup))
                 {
                     panel_Admin_ChangeAccount_buttonDoiPhanHeQuanLy.Enabled = false;
                     panel_Admin_ChangeAccount_linkLabelThayDoiPhanHeQuanLy.Enabled = false;
                 }
                 else
                 {
-                    if (group.GetGroupID().Equals("SA"))
+                    if (group.GetGroupID().Equals(DEFINE.SAGroup))
                     {
                         panel_Admin_ChangeAccount_buttonDoiPhanHeQuanLy.Enabled = true;
                         panel_Admin_ChangeAccount_linkLabelThayDoiPhanHeQuanLy.Enabled = true;
@@ -432,7 +432,7 @@ namespace VEMIS_Launcher
         {
             panel_Admin_ChangeAccount.Hide();
 
-            if (group.GetGroupID().Equals("SA"))
+            if (group.GetGroupID().Equals(DEFINE.SAGroup))
             {
                 panel_ChangePassword_textBox_MatKhauCu.Text = accSelected.GetPassword();
                 panel_ChangePassword_textBox_MatKhauCu.UseSystemPasswordChar = true;
@@ -444,8 +444,8 @@ namespace VEMIS_Launcher
                 panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text = "";
                 panel_ChangePassword_textBox_GoLaiMatKhauMoi.UseSystemPasswordChar = true;
 
-                panel_ChangePassword_label_MatKhauMoi.Text = "Mật khẩu mới";
-                panel_ChangePassword_label_GoLaiMatKhauMoi.Text = "Gõ lại mật khẩu mới";
+                panel_ChangePassword_label_MatKhauMoi.Text = DEFINE.NewPassword;
+                panel_ChangePassword_label_GoLaiMatKhauMoi.Text = DEFINE.NewPasswordReentry;
             }
             else
             {
@@ -459,8 +459,8 @@ namespace VEMIS_Launcher
                 panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text = "";
                 panel_ChangePassword_textBox_GoLaiMatKhauMoi.UseSystemPasswordChar = true;
 
-                panel_ChangePassword_label_MatKhauMoi.Text = "Gõ lại mật khẩu cũ";
-                panel_ChangePassword_label_GoLaiMatKhauMoi.Text = "Mật khẩu mới";
+                panel_ChangePassword_label_MatKhauMoi.Text = DEFINE.OldPasswordReentry;
+                panel_ChangePassword_label_GoLaiMatKhauMoi.Text = DEFINE.NewPassword;
             }
             panel_ChangePassword.Show();
         }

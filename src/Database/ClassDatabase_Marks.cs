@@ -22,7 +22,7 @@ namespace VEMIS_Launcher.Database {
                 result = r;
             }
             catch (Exception e) {
-                this._abstract = "Kết nối thất bại";
+                this._abstract = DEFINE.KETNOI_THATBAI;
                 this._detail = e.ToString();
                 this._msb_OK = new MessageBoxStyle_Ok("Lỗi", _abstract, _detail);
                 this._msb_OK.ShowDialog();

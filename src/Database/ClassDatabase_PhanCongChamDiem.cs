@@ -34,7 +34,7 @@ namespace VEMIS_Launcher.Database
             }
             catch (Exception e)
             {
-                _abstract = "Kết nối thất bại";
+                _abstract = DEFINE.KETNOI_THATBAI;
                 _detail = e.ToString();
                 _msb_OK = new MessageBoxStyle_Ok("Lỗi",_abstract ,_detail );
                 _msb_OK.ShowDialog( );

@@ -32,13 +32,13 @@ namespace VEMIS_Launcher.Objects
                 _Name = slink.Substring(pos + 1);
 
             // Đọc link thư mục cài đặt VEMIS từ Registry
-            RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\AlsaVan VEMIS");
+            RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\" + DEFINE.__COMPANY);
 
-            string VEMIS_Installtion_Path = (string)key.GetValue("VEMIS_Installation_Path");
+            string VEMIS_Installtion_Path = (string)key.GetValue(DEFINE.__VEMIS_INSTALLATION_PATH);
             key.Close();
             if (!string.IsNullOrEmpty(VEMIS_Installtion_Path))
             {
-                VEMIS_Installtion_Path = VEMIS_Installtion_Path + "\\VEMIS\\";
+                VEMIS_Installtion_Path = VEMIS_Installtion_Path + DEFINE.__IMMEDIATE_PATH;
                 //Kiểm tra pos của kí tự '_'
                 int pos_sname_slink = sname.LastIndexOf('_');
                 String subName = sname;
