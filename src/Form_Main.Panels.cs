@@ -15,7 +15,6 @@ namespace VEMIS_Launcher
         {
             if (group.GetGroupID().Equals(DEFINE.SAGroup))
             {
-                string pass_old = accSelected.GetPassword();
                 string pass_first = panel_ChangePassword_textBoxMatKhauMoi.Text;
                 string pass_second = panel_ChangePassword_textBox_GoLaiMatKhauMoi.Text;
                 if (pass_first.Length > DEFINE.MAX_PASSWORD_LEN)

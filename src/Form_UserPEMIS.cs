@@ -242,7 +242,7 @@ namespace VEMIS_Launcher
                             _Database_ForPEMIS.Com.Connection.Open();
                             // The affected row count is not checked; a code with no Account row is
                             // skipped silently.
-                            int _State_Insert = _Database_ForPEMIS.Com.ExecuteNonQuery();
+                            _Database_ForPEMIS.Com.ExecuteNonQuery();
                             _Database_ForPEMIS.DisconnectDatabase();
 
                         }
@@ -251,7 +251,6 @@ namespace VEMIS_Launcher
                             // Dots in the code become underscores for the login name; e.g. "GV.01"
                             // gives "GV_01". The unmodified code is still stored as MaNhanVien.
                             string _Username = _Object.MaNhanVien.Replace('.', '_');
-                            string _Loginname = _Username;
 
                             string _Password = CREATE_PASSWORD_OF_EMPLOYEE(_Object);
 
@@ -259,7 +258,7 @@ namespace VEMIS_Launcher
                             // skipped and the log gets __ERROR_3.
                             if (_Password != "")
                             {
-                                richTextBox.Text += MESSAGE_STATE_CREATE(pemis.AccountPEMIS(_Loginname,
+                                richTextBox.Text += MESSAGE_STATE_CREATE(pemis.AccountPEMIS(_Username,
                                                                                             _Password,
                                                                                             _Object.TenNhanVien,
                                                                                             __GROUP_ACCOUNT_DEFAULT,

@@ -51,8 +51,7 @@ namespace VEMIS_Launcher.Database
                         mh.MaMonHoc = reader["MaMonHoc"].ToString();
                         mh.TenMonHoc = reader["TenMonHoc"].ToString();
                        
-                        ClassMonHoc monHoc = mh;
-                        listDanhMucMonHoc.Add(monHoc);
+                        listDanhMucMonHoc.Add(mh);
                     }
                     Com.Connection.Close();
                     DisconnectDatabase();
@@ -84,16 +83,14 @@ namespace VEMIS_Launcher.Database
                     SqlDataReader reader = Com.ExecuteReader();
                     while (reader.Read())
                     {
-                        ClassMonHoc mh = mh=new ClassMonHoc();
-                            mh.MaMonHoc=reader["MaMonHoc"].ToString();
-                            mh.TenMonHoc=reader["TenMonHoc"].ToString();
-                        ClassMonHoc monHoc=mh;
+                        ClassMonHoc mh = new ClassMonHoc();
+                        mh.MaMonHoc = reader["MaMonHoc"].ToString();
+                        mh.TenMonHoc = reader["TenMonHoc"].ToString();
 
-                        ClassMonHocKhoiLop mhkl=mhkl=new ClassMonHocKhoiLop();
-                                mhkl.MonHoc=monHoc;
-                                mhkl.MaKhoiLop=reader["MaKhoiLop"].ToString();
-                        ClassMonHocKhoiLop mk=mhkl;
-                        listDanhMucMonHocKhoiLop.Add(mk);
+                        ClassMonHocKhoiLop mhkl = new ClassMonHocKhoiLop();
+                        mhkl.MonHoc = mh;
+                        mhkl.MaKhoiLop = reader["MaKhoiLop"].ToString();
+                        listDanhMucMonHocKhoiLop.Add(mhkl);
                         
                     }
                     Com.Connection.Close();

@@ -86,11 +86,11 @@ namespace VEMIS_Launcher.Database
 
                     Com = Con.CreateCommand();
                     Com.CommandText = "exec AddAccountPEMIS @Username, @Password, @FullName, @GroupName, @MaNhanVien;";
-                    Com.Parameters.AddWithValue("@Username", (object)_Username ?? "");
-                    Com.Parameters.AddWithValue("@Password", (object)_Password ?? "");
-                    Com.Parameters.AddWithValue("@FullName", (object)_FullName ?? "");
-                    Com.Parameters.AddWithValue("@GroupName", (object)_GroupName ?? "");
-                    Com.Parameters.AddWithValue("@MaNhanVien", (object)_MaNhanVien ?? "");
+                    Com.Parameters.AddWithValue("@Username", _Username ?? "");
+                    Com.Parameters.AddWithValue("@Password", _Password ?? "");
+                    Com.Parameters.AddWithValue("@FullName", _FullName ?? "");
+                    Com.Parameters.AddWithValue("@GroupName", _GroupName ?? "");
+                    Com.Parameters.AddWithValue("@MaNhanVien", _MaNhanVien ?? "");
                     Com.Connection.Open();
                     Com.ExecuteReader();
                     Com.Connection.Close();

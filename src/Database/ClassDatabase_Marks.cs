@@ -18,8 +18,7 @@ namespace VEMIS_Launcher.Database {
             try {
                 StrConnect = new StringConnectServerVEMIS("Con_VEMIS_Student.obj").StringConnect;
                 this.Con.ConnectionString = this.StrConnect;
-                bool r = true;
-                result = r;
+                result = true;
             }
             catch (Exception e) {
                 this._abstract = DEFINE.KETNOI_THATBAI;

@@ -27,8 +27,7 @@ namespace VEMIS_Launcher.Database
         {
             try
             {
-                StringConnectServerVEMIS sts = new StringConnectServerVEMIS("Con_VEMIS_Launcher.obj");
-                StrConnect = sts.StringConnect;
+                StrConnect = new StringConnectServerVEMIS("Con_VEMIS_Launcher.obj").StringConnect;
                 Con.ConnectionString = StrConnect;
                 return true;
             }
