@@ -89,35 +89,35 @@ namespace VEMIS_Launcher
             textBox_SoNhanVienPEMIS.Text = _EmployeePEMIS.Count.ToString();
 
             // Số nhân viên đã thiết lập
-            int _UndefinedAccount = 0;
+            int _AccountCount = 0;
             
             // Counts employees whose CheckCreateAccount flag is set (account already exists).
             foreach (ClassEmployeePEMIS _Object in _EmployeePEMIS)
             {
                 if (_Object.CheckCreateAccount)
-                    _UndefinedAccount++;
+                    _AccountCount++;
             }
             
-            textBox_SoTaiKhoanPEMIS.Text = _UndefinedAccount.ToString();
+            textBox_SoTaiKhoanPEMIS.Text = _AccountCount.ToString();
 
             // Số nhân viên chưa thiết lập
-            _UndefinedAccount = 0;
+            _AccountCount = 0;
 
             // The same list counted again for the complement, reusing the counter.
             foreach (ClassEmployeePEMIS _Object in _EmployeePEMIS)
             {
                 if (!_Object.CheckCreateAccount)
-                    _UndefinedAccount++;
+                    _AccountCount++;
             }
 
-            textBox_SoTaiKhoanPEMIS_ChuaThietLap.Text = _UndefinedAccount.ToString();
+            textBox_SoTaiKhoanPEMIS_ChuaThietLap.Text = _AccountCount.ToString();
 
             // Tổng số tài khoản trên học bạ điện tử
             pemis.DisconnectDatabase();
 
             // Total accounts in the account store. This can differ from the PEMIS counts above.
-            _UndefinedAccount = pemis.ReturnSumOfAccount();
-            textBox_TongSoTaiKhoan.Text = _UndefinedAccount.ToString();
+            _AccountCount = pemis.ReturnSumOfAccount();
+            textBox_TongSoTaiKhoan.Text = _AccountCount.ToString();
         }
 
         #endregion

@@ -15,10 +15,10 @@ namespace VEMIS_Launcher
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);    
             // Reads the server connection setting from this file.
-            StringConnectServerVEMIS myclass = new StringConnectServerVEMIS("Con_VEMIS_Launcher.obj");
+            StringConnectServerVEMIS connectServer = new StringConnectServerVEMIS("Con_VEMIS_Launcher.obj");
             // The version check runs only when a connection string was read; otherwise the main
             // window opens unchecked.
-            if(myclass.StringConnect != null)
+            if(connectServer.StringConnect != null)
             {
                 // An incompatible version ends the program before any window opens.
                 if(!DEFINE_VERSION.CheckCompatibility( "0"))

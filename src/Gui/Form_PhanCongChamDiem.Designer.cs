@@ -31,7 +31,7 @@
                 this.xoaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
                 this.xoaTatCaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
                 this.capNhatLaiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-                this.comboBox_Findter = new System.Windows.Forms.ComboBox();
+                this.comboBox_Filter = new System.Windows.Forms.ComboBox();
                 ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.danhSachPhanCongChamDiemBindingSource)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.dataSet_PhanCongChamDiem)).BeginInit();
@@ -101,7 +101,7 @@
                 // 
                 // groupBox
                 // 
-                this.groupBox.Controls.Add(this.comboBox_Findter);
+                this.groupBox.Controls.Add(this.comboBox_Filter);
                 this.groupBox.Controls.Add(this.button_LamMoi);
                 this.groupBox.Controls.Add(this.button_Delete);
                 this.groupBox.Controls.Add(this.button_CapNhat);
@@ -166,19 +166,19 @@
                 this.capNhatLaiToolStripMenuItem.Size = new System.Drawing.Size(137, 22);
                 this.capNhatLaiToolStripMenuItem.Text = "Cap nhat lai";
                 // 
-                // comboBox_Findter
+                // comboBox_Filter
                 // 
-                this.comboBox_Findter.FormattingEnabled = true;
-                this.comboBox_Findter.Items.AddRange(new object[] {
+                this.comboBox_Filter.FormattingEnabled = true;
+                this.comboBox_Filter.Items.AddRange(new object[] {
                 "2008",
                 "2009",
                 "2010",
                 "2011"});
-                this.comboBox_Findter.Location = new System.Drawing.Point(103, 14);
-                this.comboBox_Findter.Name = "comboBox_Findter";
-                this.comboBox_Findter.Size = new System.Drawing.Size(121, 21);
-                this.comboBox_Findter.TabIndex = 3;
-                this.comboBox_Findter.SelectedIndexChanged += new System.EventHandler(this.comboBox_Findter_SelectedIndexChanged);
+                this.comboBox_Filter.Location = new System.Drawing.Point(103, 14);
+                this.comboBox_Filter.Name = "comboBox_Filter";
+                this.comboBox_Filter.Size = new System.Drawing.Size(121, 21);
+                this.comboBox_Filter.TabIndex = 3;
+                this.comboBox_Filter.SelectedIndexChanged += new System.EventHandler(this.comboBox_Filter_SelectedIndexChanged);
                 // 
                 // Form_PhanCongChamDiem
                 // 
@@ -221,6 +221,6 @@
             private DevExpress.XtraGrid.Columns.GridColumn colTenLopHoc;
             private DevExpress.XtraGrid.Columns.GridColumn colTenMonHoc;
             private DevExpress.XtraGrid.Columns.GridColumn colFullName;
-            private System.Windows.Forms.ComboBox comboBox_Findter;
+            private System.Windows.Forms.ComboBox comboBox_Filter;
         }
     }

@@ -19,7 +19,7 @@
                 Data = DatabasePhanCong.Launcher_PhanCongChamDiem();
                 CleanAndBuildData();
                 
-                FindterData("");
+                FilterData("");
             }
             /// <summary>
             /// CleanData must run before BuildData so that pairs whose rows were just deleted count
@@ -95,7 +95,7 @@
                 }
                 return false;
             }
-            private void FindterData(string MaNamHoc)
+            private void FilterData(string MaNamHoc)
             {
                 if (MaNamHoc.Equals(""))
                 {
@@ -132,9 +132,9 @@
                 gridControl.DataSource = dataSet_PhanCongChamDiem.DanhSachPhanCongChamDiem;
             }
 
-            private void comboBox_Findter_SelectedIndexChanged(object sender, EventArgs e)
+            private void comboBox_Filter_SelectedIndexChanged(object sender, EventArgs e)
             {
-                FindterData(comboBox_Findter.Text);
+                FilterData(comboBox_Filter.Text);
             }
         }
     }

@@ -97,7 +97,7 @@ namespace VEMIS_Launcher.Tests
                     rows = data.DanhSachPhanCongChamDiem.Rows.Cast<DataSet_PhanCongChamDiem.DanhSachPhanCongChamDiemRow>()
                         .Select(r => string.Join(",", r.Username, r.FullName, r.MaLopHoc, r.TenLopHoc, r.MaMonHoc, r.TenMonHoc)).OrderBy(r => r).ToArray();
                     deleted = data.DanhSachPhanCongChamDiemDelete.Rows.Cast<DataRow>().Select(r => r[0] + "," + r[1]).OrderBy(r => r).ToArray();
-                    Ui.Field<ComboBox>(form, "comboBox_Findter").SelectedItem = "2011";
+                    Ui.Field<ComboBox>(form, "comboBox_Filter").SelectedItem = "2011";
                     filtered = ((DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl").DataSource).Rows.Count;
                     return DialogResult.OK;
                 }))
